@@ -1,0 +1,93 @@
+using System.Security.Cryptography;
+
+namespace Classes
+{
+    /// <summary>
+    /// Holds one part mark with its count, mass and nominal mass. No values are checked, so
+    /// negative counts or masses are kept as given.
+    /// </summary>
+    public class NodeMarkProd
+    {
+        private string mName;
+
+        private int mCnt;
+
+        private double m;
+
+        private double mN;
+
+        /// <summary>
+        /// Arguments are stored as passed, with no trimming or null check.
+        /// </summary>
+        public NodeMarkProd(string _mName, int _mCnt, double _m, double _mN)
+        {
+            mName = _mName;
+            mCnt = _mCnt;
+            m = _m;
+            mN = _mN;
+        }
+
+        /// <summary>
+        /// Empty mark with zero count and masses, so MName starts as an empty string and not null.
+        /// </summary>
+        public NodeMarkProd()
+        {
+            mName = "";
+            mCnt = 0;
+            mN = 0;
+            m = 0;
+        }
+
+        public string MName
+        {
+            get
+            {
+                string _mName = mName;
+                return _mName;
+            }
+            set
+            {
+                mName = value;
+            }
+        }
+
+        public int MCnt
+        {
+            get
+            {
+                int _mCnt = mCnt;
+                return _mCnt;
+            }
+            set
+            {
+                mCnt = value;
+            }
+        }
+
+        public double Mass
+        {
+            get
+            {
+                double _m = m;
+                return _m;
+            }
+            set
+            {
+                m = value;
+            }
+        }
+
+        public double NominalMass
+        {
+            get
+            {
+                double _mN = mN;
+                return _mN;
+            }
+            set
+            {
+                mN = value;
+            }
+        }
+    }
+}
