@@ -1,0 +1,6 @@
+namespace Classes
+{
+    public class Mark
+    {
+    }
+}
