@@ -11,12 +11,11 @@ namespace QUABEZOAssistent.Tests
         [Fact]
         public void MainWindowOpensWithFourTabs()
         {
-            using (var form = new Form1())
+            using (Ui ui = new Ui())
             {
-                form.Show();
-                var tabs = form.Controls.OfType<TabControl>().Single();
                 Assert.Equal(new[] { "Детали", "Марки", "Метизы", "Чертежи" },
-                    tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                    ui.C<TabControl>("tabControlMain").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                Assert.Empty(ui.Messages);
             }
         }
     }

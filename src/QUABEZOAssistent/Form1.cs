@@ -1,146 +1,664 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Classes;
 
 namespace QUABEZOAssistent
 {
     partial class Form1 : Form
     {
+        internal Func<string, MessageBoxButtons, DialogResult> ShowMessage = (text, buttons) => MessageBox.Show(text, "КМД Ассистент", buttons);
+        internal Func<Form, DialogResult> RunDialog = f => f.ShowDialog();
+        internal Func<CommonDialog, DialogResult> RunFileDialog = d => d.ShowDialog();
+
+        internal QUABEZOProject project = new QUABEZOProject();
+        internal PasportObject pasport = new PasportObject();
+        internal List<Detail> dets = new List<Detail>();
+        internal List<Mark> marks = new List<Mark>();
+        internal List<MetizSet> sets = new List<MetizSet>();
+        internal List<PageMarks> pages = new List<PageMarks>();
+        internal List<Prokat> prokat = new List<Prokat>();
+        internal List<NodeElementData> metizData = new List<NodeElementData>();
+        internal List<string> recentFiles = new List<string>();
+        internal bool modified, ghost;
+        internal double ghostOpacity = 0.5, weldShare = 1;
+        private Func<Detail, bool> detFilter;
+        private bool filling;
+
+        const string ProjectFilter = "Проект КМД (*.kmd)|*.kmd|Все файлы (*.*)|*.*";
+        const int RecentMax = 5;
+
         public Form1()
         {
             InitializeComponent();
+            T.ValueType = N.ValueType = Mont.ValueType = typeof(int);
+            Count.ValueType = typeof(int);
+            PackSize.ValueType = typeof(double);
+            foreach (DataGridView grid in new[] { dataGridViewDet, dataGridViewDetMark, dataGridViewMarks, dataGridViewMetizList, dataGridViewMarksToMetiz, dataGridViewDataPages, dataGridViewLAddMark }) { grid.ReadOnly = true; }
+            dataGridViewMetizMark.CellValueChanged += dataGridViewMetizMark_CellValueChanged;
         }
 
-        private void ButtonAddDet_Click(object sender, EventArgs e)
+        internal static string DataPath(string file)
         {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", file);
         }
 
-        private void ButtonAddNewMark_Click(object sender, EventArgs e)
+        internal static string SettingsPath
         {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "QUABEZOAssistent", "settings.txt"); }
         }
 
-        private void ButtonDeleteDet_Click(object sender, EventArgs e)
+        // ---------------------------------------------------------------- common
+
+        private void Message(string text)
         {
+            ShowMessage(text, MessageBoxButtons.OK);
         }
 
-        private void ButtonFindeMark_Click(object sender, EventArgs e)
+        private bool Confirm(string text)
         {
+            return ShowMessage(text, MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
-        private void ButtonRemoveNewMark_Click(object sender, EventArgs e)
+        internal static bool TryNumber(string text, out double value)
         {
+            return double.TryParse(text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
 
-        private void ExitStripMenuItem_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Compares names in natural order: runs of digits by their value, so "2" comes before "10".
+        /// </summary>
+        internal static int NaturalCompare(string a, string b)
         {
+            int i = 0, j = 0;
+            while (i < a.Length && j < b.Length)
+            {
+                if (char.IsDigit(a[i]) && char.IsDigit(b[j]))
+                {
+                    int si = i, sj = j;
+                    while (i < a.Length && char.IsDigit(a[i])) { i++; }
+                    while (j < b.Length && char.IsDigit(b[j])) { j++; }
+                    string x = a.Substring(si, i - si).TrimStart('0'), y = b.Substring(sj, j - sj).TrimStart('0');
+                    int c = x.Length != y.Length ? x.Length.CompareTo(y.Length) : string.CompareOrdinal(x, y);
+                    if (c != 0) { return c; }
+                }
+                else
+                {
+                    int c = string.Compare(a.Substring(i, 1), b.Substring(j, 1), StringComparison.CurrentCultureIgnoreCase);
+                    if (c != 0) { return c; }
+                    i++;
+                    j++;
+                }
+            }
+            return (a.Length - i).CompareTo(b.Length - j);
         }
 
-        private void ExitToolStripMenuItem_MouseDown(object sender, MouseEventArgs e)
+        private static int CompareCells(object a, object b)
         {
+            if (a is double && b is double) { return ((double)a).CompareTo((double)b); }
+            if (a is int && b is int) { return ((int)a).CompareTo((int)b); }
+            return NaturalCompare(Convert.ToString(a), Convert.ToString(b));
         }
 
-        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        /// <summary>
+        /// Sorts a list by one column of its grid cells, the other way when desc.
+        /// </summary>
+        private static void SortBy<TItem>(List<TItem> list, Func<TItem, object[]> cells, int col, bool desc)
         {
+            List<TItem> sorted = (desc ? list.OrderByDescending(x => cells(x)[col], Comparer<object>.Create(CompareCells))
+                : list.OrderBy(x => cells(x)[col], Comparer<object>.Create(CompareCells))).ToList();
+            list.Clear();
+            list.AddRange(sorted);
+        }
+
+        /// <summary>
+        /// The name followed by the first free number: "Б5" gives "Б6", "Б" gives "Б1".
+        /// </summary>
+        internal static string NextFreeName(string name, IEnumerable<string> names)
+        {
+            Match m = Regex.Match(name, @"^(.*?)(\d*)$");
+            string prefix = m.Groups[1].Value;
+            long n = m.Groups[2].Value == "" ? 0 : long.Parse(m.Groups[2].Value);
+            HashSet<string> used = new HashSet<string>(names);
+            string next;
+            do { next = prefix + (++n); } while (used.Contains(next));
+            return next;
+        }
+
+        private static double R(double value)
+        {
+            return Math.Round(value, 2);
+        }
+
+        private void FillGrid<TItem>(DataGridView grid, IEnumerable<TItem> items, Func<TItem, object[]> cells)
+        {
+            object current = grid.CurrentRow == null ? null : grid.CurrentRow.Tag;
+            filling = true;
+            grid.Rows.Clear();
+            foreach (TItem item in items)
+            {
+                int i = grid.Rows.Add(cells(item));
+                grid.Rows[i].Tag = item;
+            }
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (current != null && row.Tag == current)
+                {
+                    grid.CurrentCell = row.Cells[0];
+                    row.Selected = true;
+                }
+            }
+            if (grid.CurrentRow != null && grid.CurrentRow.Tag != current) { grid.CurrentCell = null; }
+            filling = false;
+        }
+
+        private static TItem CurrentTag<TItem>(DataGridView grid) where TItem : class
+        {
+            return grid.CurrentRow == null ? null : grid.CurrentRow.Tag as TItem;
+        }
+
+        private static List<TItem> Selected<TItem>(DataGridView grid) where TItem : class
+        {
+            List<TItem> list = grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).Select(r => r.Tag as TItem).Where(x => x != null).ToList();
+            if (list.Count == 0 && CurrentTag<TItem>(grid) != null) { list.Add(CurrentTag<TItem>(grid)); }
+            return list;
+        }
+
+        /// <summary>
+        /// Selects the next visible row after the current one whose first cell contains the text.
+        /// </summary>
+        internal static bool FindNext(DataGridView grid, string text)
+        {
+            text = text.Trim();
+            int n = grid.Rows.Count, start = grid.CurrentRow == null ? -1 : grid.CurrentRow.Index;
+            if (text == "") { return false; }
+            for (int k = 1; k <= n; k++)
+            {
+                DataGridViewRow row = grid.Rows[(start + k) % n];
+                if (row.Visible && Convert.ToString(row.Cells[0].Value).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0)
+                {
+                    grid.ClearSelection();
+                    grid.CurrentCell = row.Cells[0];
+                    row.Selected = true;
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private void Find(DataGridView grid, string text)
+        {
+            if (!FindNext(grid, text)) { Message("Ничего не найдено: «" + text.Trim() + "»."); }
+        }
+
+        /// <summary>
+        /// Makes the clicked mode button the only checked one of its group; the add panel shows
+        /// while one is checked.
+        /// </summary>
+        private static void SetMode(ToolStripButton button, ToolStripButton[] group, SplitContainer split)
+        {
+            foreach (ToolStripButton b in group) { if (b != button) { b.Checked = false; } }
+            split.Panel2Collapsed = !button.Checked;
+        }
+
+        /// <summary>
+        /// After any change of the project's data: marks are computed anew and every grid reloaded.
+        /// </summary>
+        internal void Changed()
+        {
+            modified = true;
+            RefreshAll();
+        }
+
+        internal void RefreshAll()
+        {
+            foreach (Mark mark in marks) { mark.Calc(dets, weldShare); }
+            FillDetGrid();
+            FillMarkGrid();
+            FillMetizGrids();
+            FillPages();
+            UpdateStatus();
+            Text = "КМД Ассистент - " + project.PrgName;
+        }
+
+        private void UpdateStatus()
+        {
+            StatusCntDet.Text = "Количество деталей: " + dets.Count;
+            StatusMarkCnt.Text = "Количество марок: " + marks.Sum(m => m.Count);
+            StatusMass.Text = "Общая масса: " + DxfWriter.Cell(R(marks.Sum(m => m.Measure * m.Count)));
+            StatusS.Text = "Общая Sокр: " + DxfWriter.Cell(R(marks.Sum(m => m.Square * m.Count)));
+        }
+
+        private List<string> MarksUsing(Detail det)
+        {
+            return marks.Where(m => m.DetList.Exists(nd => nd.Name == det.Name)).Select(m => m.MName).ToList();
+        }
+
+        // ---------------------------------------------------------------- main window
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            splitContainerDet.Panel2Collapsed = true;
+            splitContainerMarks.Panel2Collapsed = true;
+            splitContainerMetiz.Panel2Collapsed = true;
+            toolStripMarks.Visible = true;
+            toolStripMetiz.Visible = true;
+            comboBoxDetProfType.DropDownStyle = comboBoxDetSech.DropDownStyle = ComboBoxStyle.DropDownList;
+            SetDetMode(ButtonAddDet);
+            try
+            {
+                prokat = Prokat.Load(DataPath("prokat.txt"));
+                metizData = LoadMetizData(DataPath("metiz.txt"));
+            }
+            catch (Exception ex)
+            {
+                Message("Не удалось прочитать данные программы: " + ex.Message);
+            }
+            LoadSettings();
+            FillRecent();
+            radioButtonDet2T.Checked = true;
+            comboBoxTypeMark.SelectedIndex = 0;
+            RefreshAll();
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (!AskSaveChanges()) { e.Cancel = true; }
         }
 
-        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
-        }
-
-        private void Form1_Load(object sender, EventArgs e)
-        {
+            notifyIconMain.Visible = false;
         }
 
         private void Form1_MouseEnter(object sender, EventArgs e)
         {
+            if (ghost) { Opacity = 1; }
         }
 
         private void Form1_MouseLeave(object sender, EventArgs e)
         {
+            if (ghost && !Bounds.Contains(Cursor.Position)) { Opacity = ghostOpacity; }
         }
 
-        private void Form1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        private void opasityFormToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ghost = !ghost;
+            if (!ghost) { Opacity = 1; }
+            foreach (ToolStripButton b in new[] { toolStripButtonGhost, toolStripButtonShadowM, toolStripButtonMetizInviz, tsbPageGhost }) { b.Checked = ghost; }
         }
 
-        private void NewToolStripMenuItem_Click(object sender, EventArgs e)
+        private void notifyIconMain_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right)
+            {
+                contextMenuStripMain.Show(Cursor.Position);
+            }
+            else if (e.Button == MouseButtons.Left)
+            {
+                Show();
+                if (WindowState == FormWindowState.Minimized) { WindowState = FormWindowState.Normal; }
+                Activate();
+            }
         }
 
-        private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ExitToolStripMenuItem_MouseDown(object sender, MouseEventArgs e)
         {
+            Close();
         }
 
-        private void PropToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ExitStripMenuItem_Click(object sender, EventArgs e)
         {
+            Close();
         }
 
-        private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        internal static string AboutText()
         {
-        }
-
-        private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
-        {
+            Assembly a = typeof(Form1).Assembly;
+            return a.GetCustomAttribute<AssemblyProductAttribute>().Product + Environment.NewLine
+                + "Версия " + a.GetName().Version + Environment.NewLine
+                + a.GetCustomAttribute<AssemblyDescriptionAttribute>().Description;
         }
 
         private void ToolStripMenuItemAbout_Click(object sender, EventArgs e)
         {
+            Message(AboutText());
         }
 
         private void ToolStripMenuItemHelpers_Click(object sender, EventArgs e)
         {
+            try
+            {
+                Message(File.ReadAllText(DataPath("help.txt")));
+            }
+            catch (IOException ex)
+            {
+                Message("Справка не найдена: " + ex.Message);
+            }
         }
 
-        private void ToolStripMenuItemPasport_Click(object sender, EventArgs e)
+        private void PropToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            using (FieldsForm f = new FieldsForm("Параметры", new[] { "Прозрачность окна (0..1)", "Наплавленный металл, %" },
+                new[] { DxfWriter.Cell(ghostOpacity), DxfWriter.Cell(weldShare) }))
+            {
+                if (RunDialog(f) != DialogResult.OK) { return; }
+                double opacity, share;
+                if (!TryNumber(f[0], out opacity) || !TryNumber(f[1], out share))
+                {
+                    Message("Значения параметров должны быть числами.");
+                    return;
+                }
+                ghostOpacity = opacity;
+                weldShare = share;
+                SaveSettings();
+                RefreshAll();
+            }
         }
 
-        private void bEditPage_Click(object sender, EventArgs e)
+        private void tsmiLicenz_Click(object sender, EventArgs e)
         {
+            Assembly a = typeof(Form1).Assembly;
+            Message("Лицензия" + Environment.NewLine + a.GetCustomAttribute<AssemblyProductAttribute>().Product + ", версия " + a.GetName().Version);
         }
 
-        private void bEdit_Click(object sender, EventArgs e)
+        private void sortAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            dets.Sort((a, b) => NaturalCompare(a.Name, b.Name));
+            marks.Sort((a, b) => NaturalCompare(a.MName, b.MName));
+            Changed();
+        }
+
+        private void tsmiAddMarkPrefix_Click(object sender, EventArgs e)
+        {
+            using (FieldsForm f = new FieldsForm("Префикс марок", new[] { "Префикс" }, new[] { "" }))
+            {
+                if (RunDialog(f) != DialogResult.OK || f[0] == "") { return; }
+                foreach (Mark mark in marks) { mark.MName = f[0] + mark.MName; }
+                Changed();
+            }
+        }
+
+        private void toolStripButtonUpdate_Click(object sender, EventArgs e)
+        {
+            RefreshAll();
+        }
+
+        private void tabControlMain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RefreshAll();
+        }
+
+        /// <summary>
+        /// True while a text box, a combo box or a grid cell is being edited, where Delete edits text.
+        /// </summary>
+        private bool IsEditing()
+        {
+            Control c = ActiveControl;
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) { c = ((ContainerControl)c).ActiveControl; }
+            if (c is TextBoxBase || c is ComboBox) { return true; }
+            if (c is ToolStrip && ((ToolStrip)c).Items.OfType<ToolStripTextBox>().Any(t => t.Focused)) { return true; }
+            DataGridView grid = c as DataGridView;
+            return grid != null && grid.IsCurrentCellInEditMode;
+        }
+
+        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Delete || e.Modifiers != Keys.None || IsEditing()) { return; }
+            e.Handled = true;
+            switch (tabControlMain.SelectedIndex)
+            {
+                case 0: ButtonDeleteDet_Click(sender, e); break;
+                case 1: ButtonRemoveNewMark_Click(sender, e); break;
+                case 2: toolStripButtonRemoveMetizFromMark_Click(sender, e); break;
+                case 3: buttonRemoveMarkFromList_Click(sender, e); break;
+            }
+        }
+
+        private void Form1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete) { e.IsInputKey = true; }
+        }
+
+        private void LoadSettings()
+        {
+            if (!File.Exists(SettingsPath)) { return; }
+            recentFiles.Clear();
+            foreach (string line in File.ReadAllLines(SettingsPath))
+            {
+                int i = line.IndexOf('=');
+                if (i < 0) { continue; }
+                string key = line.Substring(0, i), value = line.Substring(i + 1);
+                double d;
+                if (key == "Opacity" && TryNumber(value, out d)) { ghostOpacity = d; }
+                if (key == "WeldShare" && TryNumber(value, out d)) { weldShare = d; }
+                if (key == "Recent") { recentFiles.Add(value); }
+            }
+        }
+
+        private void SaveSettings()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(SettingsPath));
+            List<string> lines = new List<string> { "Opacity=" + DxfWriter.Cell(ghostOpacity), "WeldShare=" + DxfWriter.Cell(weldShare) };
+            lines.AddRange(recentFiles.Select(p => "Recent=" + p));
+            File.WriteAllLines(SettingsPath, lines);
+        }
+
+        // ---------------------------------------------------------------- Детали
+
+        private ToolStripButton[] DetModes
+        {
+            get { return new[] { ButtonAddDet, tsbCopyDet, toolStripButtonEditDet, tsbDetFilter }; }
+        }
+
+        private static object[] DetCells(Detail d)
+        {
+            return new object[] { d.Name, d.Library, d.Section, d.Size, R(d.Mass), d.Steel, d.Note };
+        }
+
+        private void FillDetGrid()
+        {
+            FillGrid(dataGridViewDet, dets.Where(d => detFilter == null || detFilter(d)), DetCells);
+            FillGrid(dataGridViewDetMark, dets, DetCells);
+        }
+
+        private void SetDetMode(ToolStripButton button)
+        {
+            SetMode(button, DetModes, splitContainerDet);
+            bool filter = tsbDetFilter.Checked;
+            foreach (CheckBox cb in new[] { cbNameDet, cbSteal, cbProkType, cbProk, cbSech, cbSize, cbNote }) { cb.Visible = filter; }
+            bFilterDet.Visible = filter;
+            buttonDetAdd.Visible = !filter;
+            groupBoxAddDet.Text = filter ? "Фильтр деталей" : toolStripButtonEditDet.Checked ? "Редактирование детали"
+                : tsbCopyDet.Checked ? "Копирование детали" : "Добавление детали";
+            if (!filter && detFilter != null)
+            {
+                detFilter = null;
+                FillDetGrid();
+            }
+            LoadDetToPanel();
+        }
+
+        private RadioButton[] KindButtons
+        {
+            get { return new[] { radioButtonDet2T, radioButtonDetShwel, radioButtonDetEngle, radioButtonDetT, radioButtonDetZ, radioButtonDetRectTube, radioButtonDetCircTube, radioButtonDetPrut, radioButtonDetPalne }; }
+        }
+
+        private string Kind
+        {
+            get
+            {
+                RadioButton r = KindButtons.FirstOrDefault(b => b.Checked);
+                return r == null ? "" : r.Text;
+            }
+        }
+
+        /// <summary>
+        /// In edit and copy mode the panel shows the current part (under the next free name for a copy).
+        /// </summary>
+        private void LoadDetToPanel()
+        {
+            Detail d = CurrentTag<Detail>(dataGridViewDet);
+            if (d == null || !(toolStripButtonEditDet.Checked || tsbCopyDet.Checked)) { return; }
+            textBoxDetName.Text = tsbCopyDet.Checked ? NextFreeName(d.Name, dets.Select(x => x.Name)) : d.Name;
+            comboBoxTypeSteel.Text = d.Steel;
+            RadioButton r = KindButtons.FirstOrDefault(b => b.Text == d.Kind);
+            if (r != null) { r.Checked = true; }
+            comboBoxDetProfType.SelectedItem = d.Library;
+            comboBoxDetSech.SelectedItem = d.Section;
+            textBoxDetL.Text = DxfWriter.Cell(d.L);
+            textBoxDetH.Text = d.B > 0 ? DxfWriter.Cell(d.B) : "";
+            comboBoxDetTip.Text = d.Note;
+        }
+
+        private void radioButtonDetPalne_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton r = (RadioButton)sender;
+            if (!r.Checked) { return; }
+            bool plate = r == radioButtonDetPalne;
+            textBoxDetH.Visible = labelX.Visible = plate;
+            comboBoxDetProfType.Items.Clear();
+            comboBoxDetProfType.Items.AddRange(prokat.Where(p => p.Kind == r.Text).Select(p => p.Library).Distinct().ToArray());
+            comboBoxDetSech.Items.Clear();
+            if (comboBoxDetProfType.Items.Count > 0) { comboBoxDetProfType.SelectedIndex = 0; }
+        }
+
+        private void comboBoxDetProfType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBoxDetSech.Items.Clear();
+            comboBoxDetSech.Items.AddRange(prokat.Where(p => p.Kind == Kind && p.Library == comboBoxDetProfType.Text).Select(p => p.Section).ToArray());
+            if (comboBoxDetSech.Items.Count > 0) { comboBoxDetSech.SelectedIndex = 0; }
+        }
+
+        private void buttonDetAdd_Click(object sender, EventArgs e)
+        {
+            Detail old = toolStripButtonEditDet.Checked ? CurrentTag<Detail>(dataGridViewDet) : null;
+            string name = textBoxDetName.Text.Trim();
+            Prokat p = prokat.Find(x => x.Kind == Kind && x.Library == comboBoxDetProfType.Text && x.Section == comboBoxDetSech.Text);
+            bool plate = Kind == radioButtonDetPalne.Text;
+            double l, b = 0;
+            if (toolStripButtonEditDet.Checked && old == null) { Message("Выберите деталь для редактирования."); return; }
+            if (name == "") { Message("Введите имя детали."); return; }
+            if (dets.Exists(d => d.Name == name && d != old)) { Message("Деталь с именем «" + name + "» уже есть."); return; }
+            if (p == null) { Message("Выберите сечение."); return; }
+            if (!TryNumber(textBoxDetL.Text, out l) || l <= 0 || plate && (!TryNumber(textBoxDetH.Text, out b) || b <= 0))
+            {
+                Message("Размеры должны быть положительными числами.");
+                return;
+            }
+            Detail det = old ?? new Detail();
+            if (old != null)
+            {
+                foreach (Mark mark in marks) { foreach (NodeDet nd in mark.DetList) { if (nd.Name == old.Name) { nd.Name = name; } } }
+            }
+            det.Name = name;
+            det.Steel = comboBoxTypeSteel.Text.Trim();
+            det.Kind = p.Kind;
+            det.Library = p.Library;
+            det.Section = p.Section;
+            det.L = l;
+            det.B = b;
+            det.Note = comboBoxDetTip.Text.Trim();
+            det.Calc(p);
+            if (old == null) { dets.Add(det); }
+            Changed();
+        }
+
+        private void ButtonAddDet_Click(object sender, EventArgs e)
+        {
+            SetDetMode(ButtonAddDet);
+        }
+
+        private void tsbCopyDet_Click(object sender, EventArgs e)
+        {
+            SetDetMode(tsbCopyDet);
+        }
+
+        private void toolStripButtonEditDet_Click(object sender, EventArgs e)
+        {
+            SetDetMode(toolStripButtonEditDet);
+        }
+
+        private void ButtonDeleteDet_Click(object sender, EventArgs e)
+        {
+            List<Detail> selected = Selected<Detail>(dataGridViewDet);
+            if (selected.Count == 0 || !Confirm("Удалить выбранные детали (" + selected.Count + ")?")) { return; }
+            List<string> kept = new List<string>();
+            foreach (Detail d in selected)
+            {
+                List<string> users = MarksUsing(d);
+                if (users.Count > 0) { kept.Add(d.Name + " (марки: " + string.Join(", ", users) + ")"); }
+                else { dets.Remove(d); }
+            }
+            Changed();
+            if (kept.Count > 0) { Message("Детали входят в марки и не удалены:" + Environment.NewLine + string.Join(Environment.NewLine, kept)); }
+        }
+
+        private void toolStripButtonDetFind_Click(object sender, EventArgs e)
+        {
+            Find(dataGridViewDet, TextBoxFindeDet.Text);
+        }
+
+        private void tsbDetFilter_Click(object sender, EventArgs e)
+        {
+            SetDetMode(tsbDetFilter);
         }
 
         private void bFilterDet_Click(object sender, EventArgs e)
         {
+            string name = textBoxDetName.Text.Trim(), steel = comboBoxTypeSteel.Text.Trim(), kind = Kind, library = comboBoxDetProfType.Text,
+                section = comboBoxDetSech.Text, note = comboBoxDetTip.Text.Trim(), size = textBoxDetL.Text.Trim() + (textBoxDetH.Visible && textBoxDetH.Text.Trim() != "" ? "x" + textBoxDetH.Text.Trim() : "");
+            bool byName = cbNameDet.Checked, bySteel = cbSteal.Checked, byKind = cbProk.Checked, byLibrary = cbProkType.Checked,
+                bySection = cbSech.Checked, bySize = cbSize.Checked, byNote = cbNote.Checked;
+            detFilter = d => (!byName || d.Name == name) && (!bySteel || d.Steel == steel) && (!byKind || d.Kind == kind)
+                && (!byLibrary || d.Library == library) && (!bySection || d.Section == section) && (!bySize || d.Size == size) && (!byNote || d.Note == note);
+            FillDetGrid();
         }
 
-        private void buttonAddMarkInList_Click(object sender, EventArgs e)
+        private void tsbClearDetList_Click(object sender, EventArgs e)
         {
+            if (!Confirm("Удалить все детали, не входящие ни в одну марку?")) { return; }
+            int n = dets.RemoveAll(d => MarksUsing(d).Count == 0);
+            Changed();
+            Message("Удалено деталей: " + n + ".");
         }
 
-        private void buttonAddMarkToList_Click(object sender, EventArgs e)
+        private void dataGridViewDet_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) { return; }
+            dataGridViewDet.CurrentCell = dataGridViewDet.Rows[e.RowIndex].Cells[0];
+            toolStripButtonEditDet.Checked = true;
+            SetDetMode(toolStripButtonEditDet);
         }
 
-        private void buttonAddMark_Click(object sender, EventArgs e)
+        private void dataGridViewDet_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            SortBy(dets, DetCells, e.ColumnIndex, false);
+            FillDetGrid();
         }
 
-        private void buttonAddMetiz_Click(object sender, EventArgs e)
+        private void dataGridViewDet_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            SortBy(dets, DetCells, e.ColumnIndex, true);
+            FillDetGrid();
         }
 
-        private void buttonAddPage_Click(object sender, EventArgs e)
+        private void dataGridViewDet_CurrentCellChanged(object sender, EventArgs e)
         {
+            if (!filling) { LoadDetToPanel(); }
         }
 
-        private void buttonClearMetiz_Click(object sender, EventArgs e)
-        {
-        }
+        // ---------------------------------------------------------------- Марки
 
-        private void buttonCreateMetiz_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonDetAdd_Click(object sender, EventArgs e)
+        private void ButtonAddNewMark_Click(object sender, EventArgs e)
         {
         }
 
@@ -148,11 +666,152 @@ namespace QUABEZOAssistent
         {
         }
 
-        private void buttonFindMarkMetiz_Click(object sender, EventArgs e)
+        private void buttonAddMarkInList_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonRemoveDetInMark_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void dataGridViewDetList_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+        }
+
+        private void dataGridViewDetList_DataError_1(object sender, DataGridViewDataErrorEventArgs e)
+        {
+        }
+
+        private void dataGridViewDetList_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+        }
+
+        private void buttonAddMark_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButtonEditMark_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ButtonRemoveNewMark_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ButtonFindeMark_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void dataGridViewMarks_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void dataGridViewMarks_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void dataGridViewMarks_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void dataGridViewMarks_CurrentCellChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void FillMarkGrid()
+        {
+        }
+
+        // ---------------------------------------------------------------- Метизы
+
+        internal static List<NodeElementData> LoadMetizData(string path)
+        {
+            return new List<NodeElementData>();
+        }
+
+        private void FillMetizGrids()
+        {
+        }
+
+        private void dataGridViewMetizMark_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void buttonCreateMetiz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void bEdit_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonClearMetiz_Click(object sender, EventArgs e)
         {
         }
 
         private void buttonFindeMetiz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonFindMarkMetiz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonAddMetiz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void dataGridViewMetizMark_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+        }
+
+        private void dataGridViewMetizMark_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+        }
+
+        private void toolStripButtonFindeMetiz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStrtoolStripButtonAddMetizToMarkipButton2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButtonRemoveMetizFromMark_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ---------------------------------------------------------------- Чертежи
+
+        private void FillPages()
+        {
+        }
+
+        private void buttonAddPage_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void bEditPage_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonRemovePage_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cbList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonAddMarkToList_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonRemoveMarkFromList_Click(object sender, EventArgs e)
         {
         }
 
@@ -161,18 +820,6 @@ namespace QUABEZOAssistent
         }
 
         private void buttonPreview_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonRemoveDetInMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonRemoveMarkFromList_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonRemovePage_Click(object sender, EventArgs e)
         {
         }
 
@@ -192,139 +839,38 @@ namespace QUABEZOAssistent
         {
         }
 
-        private void cbList_SelectedIndexChanged(object sender, EventArgs e)
+        // ---------------------------------------------------------------- Файл
+
+        private bool AskSaveChanges()
+        {
+            return true;
+        }
+
+        private void FillRecent()
         {
         }
 
-        private void comboBoxDetProfType_SelectedIndexChanged(object sender, EventArgs e)
+        private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
-        private void dataGridViewDetList_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-        }
-
-        private void dataGridViewDetList_DataError_1(object sender, DataGridViewDataErrorEventArgs e)
-        {
-        }
-
-        private void dataGridViewDetList_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-        }
-
-        private void dataGridViewDet_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-        }
-
-        private void dataGridViewDet_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-        }
-
-        private void dataGridViewDet_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-        }
-
-        private void dataGridViewDet_CurrentCellChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_CurrentCellChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void dataGridViewMetizMark_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-        }
-
-        private void dataGridViewMetizMark_DataError(object sender, DataGridViewDataErrorEventArgs e)
-        {
-        }
-
-        private void notifyIconMain_MouseClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void opasityFormToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButtonDetPalne_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void sortAllToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tabControlMain_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButton1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonDetFind_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonEditDet_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonEditMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonFindeMetiz_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonRemoveMetizFromMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonUpdate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStrtoolStripButtonAddMetizToMarkipButton2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tsbClearDetList_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tsbCopyDet_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tsbDetFilter_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tsmiAddMarkPrefix_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tsmiLicenz_Click(object sender, EventArgs e)
+        private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
         private void tsmiMarge_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolStripMenuItemPasport_Click(object sender, EventArgs e)
         {
         }
     }

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace QUABEZOAssistent.Tests
+{
+    /// <summary>
+    /// The real main window, shown, with its message boxes answered by the test and recorded.
+    /// </summary>
+    class Ui : IDisposable
+    {
+        public Form1 Form;
+        public List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.Yes;
+        public static readonly string Temp = Path.Combine(Path.GetTempPath(), "kmd-tests-" + Guid.NewGuid().ToString("N"));
+
+        static Ui()
+        {
+            Directory.CreateDirectory(Temp);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Temp);
+        }
+
+        public Ui()
+        {
+            Form = new Form1();
+            Form.ShowMessage = (text, buttons) => { Messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer; };
+            Form.Show();
+        }
+
+        public T C<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public void Call(string handler, object e)
+        {
+            typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new[] { Form, e });
+        }
+
+        public void Click(string name)
+        {
+            object c = typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            if (c is ToolStripItem) { ((ToolStripItem)c).PerformClick(); }
+            else { ((Button)c).PerformClick(); }
+        }
+
+        public string LastMessage { get { return Messages.LastOrDefault(); } }
+
+        public string[] Column(string grid, int col = 0)
+        {
+            return C<DataGridView>(grid).Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => Convert.ToString(r.Cells[col].Value)).ToArray();
+        }
+
+        public string[] Row(string grid, int row)
+        {
+            return C<DataGridView>(grid).Rows[row].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray();
+        }
+
+        public void Select(string grid, params int[] rows)
+        {
+            DataGridView g = C<DataGridView>(grid);
+            g.CurrentCell = g.Rows[rows[0]].Cells[0];
+            g.ClearSelection();
+            foreach (int i in rows) { g.Rows[i].Selected = true; }
+        }
+
+        /// <summary>
+        /// Adds a part through the Детали panel: the kind's button, library, section and size.
+        /// </summary>
+        public void AddDet(string name, string kind = "L", string section = "L50x5", string l = "1000", string b = "", string steel = "C245", string note = "")
+        {
+            if (!C<ToolStripButton>("ButtonAddDet").Checked) { Click("ButtonAddDet"); }
+            C<TextBox>("textBoxDetName").Text = name;
+            C<ComboBox>("comboBoxTypeSteel").Text = steel;
+            RadioButton r = new[] { "radioButtonDet2T", "radioButtonDetShwel", "radioButtonDetEngle", "radioButtonDetT", "radioButtonDetZ", "radioButtonDetRectTube", "radioButtonDetCircTube", "radioButtonDetPrut", "radioButtonDetPalne" }
+                .Select(n => C<RadioButton>(n)).First(x => x.Text == kind);
+            r.Checked = true;
+            ComboBox lib = C<ComboBox>("comboBoxDetProfType"), sech = C<ComboBox>("comboBoxDetSech");
+            for (int i = 0; i < lib.Items.Count && !sech.Items.Contains(section); i++) { lib.SelectedIndex = i; }
+            sech.SelectedItem = section;
+            C<TextBox>("textBoxDetL").Text = l;
+            C<TextBox>("textBoxDetH").Text = b;
+            C<ComboBox>("comboBoxDetTip").Text = note;
+            Click("buttonDetAdd");
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+}
