@@ -47,6 +47,11 @@ namespace QUABEZOAssistent.Tests
             else { ((Button)c).PerformClick(); }
         }
 
+        public void Tab(int index)
+        {
+            C<TabControl>("tabControlMain").SelectedIndex = index;
+        }
+
         public string LastMessage { get { return Messages.LastOrDefault(); } }
 
         public string[] Column(string grid, int col = 0)
@@ -72,6 +77,7 @@ namespace QUABEZOAssistent.Tests
         /// </summary>
         public void AddDet(string name, string kind = "L", string section = "L50x5", string l = "1000", string b = "", string steel = "C245", string note = "")
         {
+            Tab(0);
             if (!C<ToolStripButton>("ButtonAddDet").Checked) { Click("ButtonAddDet"); }
             C<TextBox>("textBoxDetName").Text = name;
             C<ComboBox>("comboBoxTypeSteel").Text = steel;
@@ -85,6 +91,28 @@ namespace QUABEZOAssistent.Tests
             C<TextBox>("textBoxDetH").Text = b;
             C<ComboBox>("comboBoxDetTip").Text = note;
             Click("buttonDetAdd");
+        }
+
+        /// <summary>
+        /// Adds a mark through the Марки panel: each part as "name:т:н:монт".
+        /// </summary>
+        public void AddMark(string name, string count, params string[] parts)
+        {
+            Tab(1);
+            if (!C<ToolStripButton>("ButtonAddNewMark").Checked) { Click("ButtonAddNewMark"); }
+            C<TextBox>("textBoxMarkName").Text = name;
+            C<TextBox>("textBoxCntMark").Text = count;
+            DataGridView list = C<DataGridView>("dataGridViewDetList");
+            list.Rows.Clear();
+            foreach (string part in parts)
+            {
+                string[] p = part.Split(':');
+                Select("dataGridViewDetMark", Array.IndexOf(Column("dataGridViewDetMark"), p[0]));
+                Click("buttonAddMarkInList");
+                DataGridViewRow row = list.Rows[list.Rows.Count - 1];
+                for (int c = 1; c <= 3; c++) { row.Cells[c].Value = int.Parse(p[c]); }
+            }
+            Click("buttonAddMark");
         }
 
         public void Dispose()

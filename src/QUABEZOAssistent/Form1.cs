@@ -658,72 +658,201 @@ namespace QUABEZOAssistent
 
         // ---------------------------------------------------------------- Марки
 
-        private void ButtonAddNewMark_Click(object sender, EventArgs e)
+        private ToolStripButton[] MarkModes
         {
+            get { return new[] { ButtonAddNewMark, tsbCopyMark, toolStripButtonEditMark }; }
         }
 
-        private void buttonFDetMark_Click(object sender, EventArgs e)
+        private static object[] MarkCells(Mark m)
         {
-        }
-
-        private void buttonAddMarkInList_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonRemoveDetInMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void dataGridViewDetList_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-        }
-
-        private void dataGridViewDetList_DataError_1(object sender, DataGridViewDataErrorEventArgs e)
-        {
-        }
-
-        private void dataGridViewDetList_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-        }
-
-        private void buttonAddMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButton1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButtonEditMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ButtonRemoveNewMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ButtonFindeMark_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
-        {
-        }
-
-        private void dataGridViewMarks_CurrentCellChanged(object sender, EventArgs e)
-        {
+            return new object[] { m.MName, m.Category, R(m.Measure), m.Count, R(m.Measure * m.Count), m.FireDef, R(m.Square) };
         }
 
         private void FillMarkGrid()
         {
+            FillGrid(dataGridViewMarks, marks, MarkCells);
+        }
+
+        private void SetMarkMode(ToolStripButton button)
+        {
+            SetMode(button, MarkModes, splitContainerMarks);
+            groupBoxAddMark.Text = toolStripButtonEditMark.Checked ? "Редактирование марки" : tsbCopyMark.Checked ? "Копирование марки" : "Добавление марки";
+            if (ButtonAddNewMark.Checked)
+            {
+                textBoxMarkName.Text = "";
+                textBoxCntMark.Text = "1";
+                dataGridViewDetList.Rows.Clear();
+            }
+            LoadMarkToPanel();
+        }
+
+        /// <summary>
+        /// In edit and copy mode the panel shows the current mark (under the next free name for a copy).
+        /// </summary>
+        private void LoadMarkToPanel()
+        {
+            Mark m = CurrentTag<Mark>(dataGridViewMarks);
+            if (m == null || !(toolStripButtonEditMark.Checked || tsbCopyMark.Checked)) { return; }
+            textBoxMarkName.Text = tsbCopyMark.Checked ? NextFreeName(m.MName, marks.Select(x => x.MName)) : m.MName;
+            textBoxCntMark.Text = m.Count.ToString();
+            comboBoxTypeMark.Text = m.Category;
+            comboBoxFDefMark.Text = m.FireDef;
+            checkBoxMarkDirect.Checked = m.Direct;
+            filling = true;
+            dataGridViewDetList.Rows.Clear();
+            foreach (NodeDet nd in m.DetList) { dataGridViewDetList.Rows.Add(nd.Name, nd.CntT, nd.CntN, nd.CntMont); }
+            filling = false;
+        }
+
+        /// <summary>
+        /// A part row of the mark must hold whole numbers not below zero, and at least one part.
+        /// </summary>
+        private static string DetListRowError(DataGridViewRow row)
+        {
+            int sum = 0;
+            for (int c = 1; c <= 3; c++)
+            {
+                int n;
+                if (!int.TryParse(Convert.ToString(row.Cells[c].Value), out n) || n < 0) { return "Количества т, н и Монт. должны быть целыми числами не меньше нуля."; }
+                sum += n;
+            }
+            return sum == 0 ? "Сумма т + н + Монт. детали «" + row.Cells[0].Value + "» не может быть равна нулю." : null;
+        }
+
+        private void ButtonAddNewMark_Click(object sender, EventArgs e)
+        {
+            SetMarkMode(ButtonAddNewMark);
+        }
+
+        private void buttonFDetMark_Click(object sender, EventArgs e)
+        {
+            Find(dataGridViewDetMark, textBoxFDetMark.Text);
+        }
+
+        private void buttonAddMarkInList_Click(object sender, EventArgs e)
+        {
+            foreach (Detail d in Selected<Detail>(dataGridViewDetMark))
+            {
+                if (!dataGridViewDetList.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[0].Value) == d.Name))
+                {
+                    dataGridViewDetList.Rows.Add(d.Name, 1, 0, 0);
+                }
+            }
+        }
+
+        private void buttonRemoveDetInMark_Click(object sender, EventArgs e)
+        {
+            if (dataGridViewDetList.CurrentRow == null) { return; }
+            filling = true;
+            dataGridViewDetList.Rows.Remove(dataGridViewDetList.CurrentRow);
+            filling = false;
+        }
+
+        private void dataGridViewDetList_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (e.ColumnIndex == 0) { e.Cancel = true; }
+        }
+
+        private void dataGridViewDetList_DataError_1(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            Message("Введите целое число.");
+            e.Cancel = true;
+        }
+
+        private void dataGridViewDetList_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (filling || e.RowIndex < 0 || e.RowIndex >= dataGridViewDetList.Rows.Count) { return; }
+            string error = DetListRowError(dataGridViewDetList.Rows[e.RowIndex]);
+            if (error != null)
+            {
+                Message(error);
+                e.Cancel = true;
+            }
+        }
+
+        private void buttonAddMark_Click(object sender, EventArgs e)
+        {
+            Mark current = CurrentTag<Mark>(dataGridViewMarks);
+            Mark old = toolStripButtonEditMark.Checked ? current : null;
+            string name = textBoxMarkName.Text.Trim();
+            int count;
+            dataGridViewDetList.EndEdit();
+            string rowError = dataGridViewDetList.Rows.Cast<DataGridViewRow>().Select(DetListRowError).FirstOrDefault(x => x != null);
+            if (toolStripButtonEditMark.Checked && old == null) { Message("Выберите марку для редактирования."); return; }
+            if (name == "") { Message("Введите название марки."); return; }
+            if (marks.Exists(m => m.MName == name && m != old)) { Message("Марка с названием «" + name + "» уже есть."); return; }
+            if (!int.TryParse(textBoxCntMark.Text.Trim(), out count) || count <= 0) { Message("Количество марок должно быть целым положительным числом."); return; }
+            if (dataGridViewDetList.Rows.Count == 0) { Message("Добавьте в марку детали."); return; }
+            if (rowError != null) { Message(rowError); return; }
+            Mark mark = old ?? new Mark();
+            mark.MName = name;
+            mark.Count = count;
+            mark.Category = comboBoxTypeMark.Text.Trim();
+            mark.FireDef = comboBoxFDefMark.Text.Trim();
+            mark.Direct = checkBoxMarkDirect.Checked;
+            mark.DetList = dataGridViewDetList.Rows.Cast<DataGridViewRow>().Select(r => new NodeDet { Name = Convert.ToString(r.Cells[0].Value),
+                CntT = Convert.ToInt32(r.Cells[1].Value), CntN = Convert.ToInt32(r.Cells[2].Value), CntMont = Convert.ToInt32(r.Cells[3].Value) }).ToList();
+            if (tsbCopyMark.Checked && current != null)
+            {
+                mark.MetizList = current.MetizList.Select(x => new MarkMetiz(x.SetName) { Count = x.Count, PackSize = x.PackSize, Mont = x.Mont }).ToList();
+            }
+            if (old == null) { marks.Add(mark); }
+            Changed();
+        }
+
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+            SetMarkMode(tsbCopyMark);
+        }
+
+        private void toolStripButtonEditMark_Click(object sender, EventArgs e)
+        {
+            SetMarkMode(toolStripButtonEditMark);
+        }
+
+        private void ButtonRemoveNewMark_Click(object sender, EventArgs e)
+        {
+            List<Mark> selected = Selected<Mark>(dataGridViewMarks);
+            if (selected.Count == 0 || !Confirm("Удалить выбранные марки (" + selected.Count + ")?")) { return; }
+            foreach (Mark mark in selected)
+            {
+                marks.Remove(mark);
+                foreach (PageMarks page in pages) { RemoveFromPage(page, mark); }
+            }
+            Changed();
+        }
+
+        private void ButtonFindeMark_Click(object sender, EventArgs e)
+        {
+            Find(dataGridViewMarks, TextBoxFindeMark.Text);
+        }
+
+        private void dataGridViewMarks_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0) { return; }
+            dataGridViewMarks.CurrentCell = dataGridViewMarks.Rows[e.RowIndex].Cells[0];
+            toolStripButtonEditMark.Checked = true;
+            SetMarkMode(toolStripButtonEditMark);
+        }
+
+        private void dataGridViewMarks_DoubleClick(object sender, EventArgs e)
+        {
+            MouseEventArgs me = e as MouseEventArgs;
+            System.Drawing.Point p = me != null ? me.Location : dataGridViewMarks.PointToClient(Cursor.Position);
+            if (dataGridViewMarks.HitTest(p.X, p.Y).Type != DataGridViewHitTestType.None) { return; }
+            ButtonAddNewMark.Checked = true;
+            SetMarkMode(ButtonAddNewMark);
+        }
+
+        private void dataGridViewMarks_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            SortBy(marks, MarkCells, e.ColumnIndex, false);
+            FillMarkGrid();
+        }
+
+        private void dataGridViewMarks_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (!filling) { LoadMarkToPanel(); }
         }
 
         // ---------------------------------------------------------------- Метизы
@@ -789,6 +918,11 @@ namespace QUABEZOAssistent
 
         private void FillPages()
         {
+        }
+
+        private static void RemoveFromPage(PageMarks page, Mark mark)
+        {
+            for (int i = page.GetCntMarks() - 1; i >= 0; i--) { if (page.GetMarkAt(i) == mark) { page.RmoveMark(i); } }
         }
 
         private void buttonAddPage_Click(object sender, EventArgs e)
