@@ -115,6 +115,44 @@ namespace QUABEZOAssistent.Tests
             Click("buttonAddMark");
         }
 
+        /// <summary>
+        /// The next dialogs of the program are filled by the test and closed with OK.
+        /// </summary>
+        public void OnDialog<T>(Action<T> fill) where T : Form
+        {
+            Form.RunDialog = f =>
+            {
+                f.Show();
+                fill((T)f);
+                f.Hide();
+                return DialogResult.OK;
+            };
+        }
+
+        /// <summary>
+        /// Creates a fastener set through the set dialog, one line of each given catalogue element.
+        /// </summary>
+        public void AddSet(string name, params int[] elements)
+        {
+            OnDialog<MetizSetForm>(f =>
+            {
+                f.textBoxName.Text = name;
+                foreach (int i in elements)
+                {
+                    f.comboBoxElement.SelectedIndex = i;
+                    f.buttonAddLine.PerformClick();
+                }
+            });
+            MetizPane();
+            Click("buttonCreateMetiz");
+        }
+
+        public void MetizPane()
+        {
+            Tab(2);
+            if (!C<ToolStripButton>("tsbAddMetizToMark").Checked) { Click("tsbAddMetizToMark"); }
+        }
+
         public void Dispose()
         {
             Form.Dispose();

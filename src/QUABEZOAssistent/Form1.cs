@@ -857,61 +857,151 @@ namespace QUABEZOAssistent
 
         // ---------------------------------------------------------------- Метизы
 
+        /// <summary>
+        /// Reads the fastener catalogue: one element a line, "GOST;kind;names;versions;threads;strength
+        /// classes;coatings", the lists comma-separated; lines starting with # are comments.
+        /// </summary>
         internal static List<NodeElementData> LoadMetizData(string path)
         {
-            return new List<NodeElementData>();
+            List<NodeElementData> list = new List<NodeElementData>();
+            foreach (string line in File.ReadAllLines(path))
+            {
+                if (line.Trim() == "" || line.StartsWith("#")) { continue; }
+                string[] p = line.Split(';');
+                Func<int, List<string>> items = i => p[i].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Trim()).ToList();
+                list.Add(new NodeElementData { GOST = p[0], Definition = int.Parse(p[1]), Descriptions = items(2), Performance = items(3), ThreadM = items(4), Labels = items(5), Markers = items(6) });
+            }
+            return list;
         }
 
         private void FillMetizGrids()
         {
+            FillGrid(dataGridViewMetizList, sets, s => new object[] { s.Name });
+            FillGrid(dataGridViewMarksToMetiz, marks, m => new object[] { m.MName, m.Category });
+            FillGrid(dataGridViewMetizMark, marks.SelectMany(m => m.MetizList.Select(x => Tuple.Create(m, x))),
+                t => new object[] { t.Item1.MName, t.Item1.Category, t.Item2.SetName, t.Item2.Count, t.Item2.PackSize, t.Item2.Mont ? "true" : "false" });
+        }
+
+        private List<string> MarksCarrying(MetizSet set)
+        {
+            return marks.Where(m => m.MetizList.Exists(x => x.SetName == set.Name)).Select(m => m.MName).ToList();
+        }
+
+        /// <summary>
+        /// Shows the set dialog; the name must be new (but for the set itself) and the set needs a line.
+        /// </summary>
+        private bool AskMetizSet(MetizSet old, out string name, out List<MetizLine> lines)
+        {
+            name = null;
+            lines = null;
+            using (MetizSetForm f = new MetizSetForm(metizData, old))
+            {
+                if (RunDialog(f) != DialogResult.OK) { return false; }
+                name = f.SetName;
+                lines = f.Lines;
+            }
+            string n = name;
+            if (n == "") { Message("Введите название набора."); return false; }
+            if (sets.Exists(s => s.Name == n && s != old)) { Message("Набор с названием «" + n + "» уже есть."); return false; }
+            if (lines.Count == 0) { Message("Добавьте в набор хотя бы одну строку."); return false; }
+            return true;
         }
 
         private void dataGridViewMetizMark_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (filling || e.RowIndex < 0) { return; }
+            Tuple<Mark, MarkMetiz> t = dataGridViewMetizMark.Rows[e.RowIndex].Tag as Tuple<Mark, MarkMetiz>;
+            object value = dataGridViewMetizMark.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            if (t == null || value == null) { return; }
+            if (e.ColumnIndex == Count.Index) { t.Item2.Count = Convert.ToInt32(value); }
+            if (e.ColumnIndex == PackSize.Index) { t.Item2.PackSize = Convert.ToDouble(value); }
+            if (e.ColumnIndex == MontMetiz.Index) { t.Item2.Mont = Convert.ToBoolean(value); }
+            modified = true;
         }
 
         private void buttonCreateMetiz_Click(object sender, EventArgs e)
         {
+            string name;
+            List<MetizLine> lines;
+            if (!AskMetizSet(null, out name, out lines)) { return; }
+            sets.Add(new MetizSet(name) { Lines = lines });
+            Changed();
         }
 
         private void bEdit_Click(object sender, EventArgs e)
         {
+            MetizSet set = CurrentTag<MetizSet>(dataGridViewMetizList);
+            string name;
+            List<MetizLine> lines;
+            if (set == null) { Message("Выберите набор."); return; }
+            if (!AskMetizSet(set, out name, out lines)) { return; }
+            foreach (Mark mark in marks) { foreach (MarkMetiz x in mark.MetizList) { if (x.SetName == set.Name) { x.SetName = name; } } }
+            set.Name = name;
+            set.Lines = lines;
+            Changed();
         }
 
         private void buttonClearMetiz_Click(object sender, EventArgs e)
         {
+            List<MetizSet> selected = Selected<MetizSet>(dataGridViewMetizList);
+            if (selected.Count == 0 || !Confirm("Удалить выбранные наборы (" + selected.Count + ")?")) { return; }
+            List<string> kept = new List<string>();
+            foreach (MetizSet set in selected)
+            {
+                List<string> users = MarksCarrying(set);
+                if (users.Count > 0) { kept.Add(set.Name + " (марки: " + string.Join(", ", users) + ")"); }
+                else { sets.Remove(set); }
+            }
+            Changed();
+            if (kept.Count > 0) { Message("Наборы стоят на марках и не удалены:" + Environment.NewLine + string.Join(Environment.NewLine, kept)); }
         }
 
         private void buttonFindeMetiz_Click(object sender, EventArgs e)
         {
+            Find(dataGridViewMetizList, textBoxFindeMetiz.Text);
         }
 
         private void buttonFindMarkMetiz_Click(object sender, EventArgs e)
         {
+            Find(dataGridViewMarksToMetiz, textBoxMetizFindeMark.Text);
         }
 
         private void buttonAddMetiz_Click(object sender, EventArgs e)
         {
+            MetizSet set = CurrentTag<MetizSet>(dataGridViewMetizList);
+            List<Mark> selected = Selected<Mark>(dataGridViewMarksToMetiz);
+            if (set == null || selected.Count == 0) { Message("Выберите марки и набор метизов."); return; }
+            foreach (Mark mark in selected) { mark.MetizList.Add(new MarkMetiz(set.Name)); }
+            Changed();
         }
 
         private void dataGridViewMetizMark_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
+            if (e.ColumnIndex != Count.Index && e.ColumnIndex != PackSize.Index && e.ColumnIndex != MontMetiz.Index) { e.Cancel = true; }
         }
 
         private void dataGridViewMetizMark_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            Message("Введите число.");
+            e.Cancel = true;
         }
 
         private void toolStripButtonFindeMetiz_Click(object sender, EventArgs e)
         {
+            Find(dataGridViewMetizMark, toolStripTextBoxFindeMetiz.Text);
         }
 
         private void toolStrtoolStripButtonAddMetizToMarkipButton2_Click(object sender, EventArgs e)
         {
+            splitContainerMetiz.Panel2Collapsed = !tsbAddMetizToMark.Checked;
         }
 
         private void toolStripButtonRemoveMetizFromMark_Click(object sender, EventArgs e)
         {
+            Tuple<Mark, MarkMetiz> t = CurrentTag<Tuple<Mark, MarkMetiz>>(dataGridViewMetizMark);
+            if (t == null) { return; }
+            t.Item1.MetizList.Remove(t.Item2);
+            Changed();
         }
 
         // ---------------------------------------------------------------- Чертежи
