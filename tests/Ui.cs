@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace QUABEZOAssistent.Tests
 {
@@ -151,6 +152,23 @@ namespace QUABEZOAssistent.Tests
         {
             Tab(2);
             if (!C<ToolStripButton>("tsbAddMetizToMark").Checked) { Click("tsbAddMetizToMark"); }
+        }
+
+        public void AddPage(string name)
+        {
+            OnDialog<FieldsForm>(f => f.Boxes[0].Text = name);
+            Tab(3);
+            Click("buttonAddPage");
+        }
+
+        /// <summary>
+        /// Waits, pumping the window's messages, until the condition holds.
+        /// </summary>
+        public void Until(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            Assert.True(done());
         }
 
         public void Dispose()

@@ -1006,8 +1006,33 @@ namespace QUABEZOAssistent
 
         // ---------------------------------------------------------------- Чертежи
 
+        private static IEnumerable<Mark> MarksOf(PageMarks page)
+        {
+            for (int i = 0; i < page.GetCntMarks(); i++) { yield return page.GetMarkAt(i); }
+        }
+
+        private PageMarks CurrentPage
+        {
+            get { return cbList.SelectedIndex >= 0 && cbList.SelectedIndex < pages.Count ? pages[cbList.SelectedIndex] : null; }
+        }
+
         private void FillPages()
         {
+            int index = cbList.SelectedIndex;
+            filling = true;
+            cbList.Items.Clear();
+            cbList.Items.AddRange(pages.Select(p => (object)p.Name).ToArray());
+            cbList.SelectedIndex = Math.Min(Math.Max(index, 0), pages.Count - 1);
+            filling = false;
+            FillPageMarks();
+        }
+
+        private void FillPageMarks()
+        {
+            PageMarks page = CurrentPage;
+            Func<Mark, object[]> cells = m => new object[] { m.MName, m.Category };
+            FillGrid(dataGridViewLAddMark, page == null ? new List<Mark>() : MarksOf(page).ToList(), cells);
+            FillGrid(dataGridViewDataPages, marks.Where(m => !pages.Any(p => MarksOf(p).Contains(m))), cells);
         }
 
         private static void RemoveFromPage(PageMarks page, Mark mark)
@@ -1015,52 +1040,228 @@ namespace QUABEZOAssistent
             for (int i = page.GetCntMarks() - 1; i >= 0; i--) { if (page.GetMarkAt(i) == mark) { page.RmoveMark(i); } }
         }
 
+        /// <summary>
+        /// Asks a sheet's name; an empty name or one in use by another sheet is refused.
+        /// </summary>
+        private string AskPageName(string title, string value, PageMarks old)
+        {
+            using (FieldsForm f = new FieldsForm(title, new[] { "Название листа" }, new[] { value }))
+            {
+                if (RunDialog(f) != DialogResult.OK) { return null; }
+                string name = f[0];
+                if (name == "") { Message("Введите название листа."); return null; }
+                if (pages.Exists(p => p.Name == name && p != old)) { Message("Лист «" + name + "» уже есть."); return null; }
+                return name;
+            }
+        }
+
         private void buttonAddPage_Click(object sender, EventArgs e)
         {
+            string name = AskPageName("Добавить лист", NextFreeName("", pages.Select(p => p.Name)), null);
+            if (name == null) { return; }
+            pages.Add(new PageMarks(name));
+            Changed();
+            cbList.SelectedIndex = pages.Count - 1;
         }
 
         private void bEditPage_Click(object sender, EventArgs e)
         {
+            PageMarks page = CurrentPage;
+            if (page == null) { Message("Выберите лист."); return; }
+            string name = AskPageName("Редактировать название листа", page.Name, page);
+            if (name == null) { return; }
+            page.Name = name;
+            Changed();
         }
 
         private void buttonRemovePage_Click(object sender, EventArgs e)
         {
+            PageMarks page = CurrentPage;
+            if (page == null || !Confirm("Удалить лист «" + page.Name + "»?")) { return; }
+            pages.Remove(page);
+            Changed();
         }
 
         private void cbList_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!filling) { FillPageMarks(); }
         }
 
         private void buttonAddMarkToList_Click(object sender, EventArgs e)
         {
+            PageMarks page = CurrentPage;
+            if (page == null) { Message("Сначала добавьте лист."); return; }
+            foreach (Mark mark in Selected<Mark>(dataGridViewDataPages)) { page.AddMark(mark); }
+            Changed();
         }
 
         private void buttonRemoveMarkFromList_Click(object sender, EventArgs e)
         {
+            PageMarks page = CurrentPage;
+            if (page == null) { return; }
+            foreach (Mark mark in Selected<Mark>(dataGridViewLAddMark)) { RemoveFromPage(page, mark); }
+            Changed();
         }
 
         private void buttonLFindeMark_Click(object sender, EventArgs e)
         {
+            if (!FindNext(dataGridViewDataPages, textBoxLFindeMark.Text)) { Find(dataGridViewLAddMark, textBoxLFindeMark.Text); }
+        }
+
+        /// <summary>
+        /// The tables of one sheet: title with the object passport, specification, marks, parts, fasteners.
+        /// </summary>
+        internal List<DxfTable> SheetTables(PageMarks page)
+        {
+            List<Mark> list = MarksOf(page).ToList();
+            Func<DateTime, string> date = d => d.ToString("dd.MM.yyyy");
+            DxfTable title = new DxfTable("Лист " + page.Name, "Поле", "Значение");
+            title.Add("Лист", page.Name);
+            title.Add("Номер листа", pages.IndexOf(page) + 1);
+            title.Add("Объект", pasport.ObName);
+            title.Add("Заказчик", pasport.OrgZakName);
+            title.Add("Проектировщик", pasport.OrgDevObName);
+            title.Add("Шифр", pasport.ObCode);
+            title.Add("Разработал", pasport.NameDeveluper);
+            title.Add("Проверил", pasport.NameController);
+            title.Add("Н. контроль", pasport.NKontr);
+            title.Add("Дата создания", date(pasport.CreateOb));
+            title.Add("Дата изменения", date(pasport.EditOb));
+
+            DxfTable spec = new DxfTable("Спецификация", "Марка", "Поз.", "Сечение", "Размеры", "т", "н", "монт.", "Масса 1 шт, кг", "Масса всего, кг", "Сталь", "Примечание");
+            DxfTable markTable = new DxfTable("Марки листа", "Марка", "Кол.", "Масса 1 шт, кг", "Масса номин., кг");
+            DxfTable metiz = new DxfTable("Метизы", "Марка", "Набор", "Кол.", "Монт.");
+            List<NodeDetAll> all = new List<NodeDetAll>();
+            foreach (Mark m in list)
+            {
+                NodeDetMark ndm = m;
+                spec.Add(ndm.MName, "", "", "", "", "", "", "", R(ndm.Measure), "", "");
+                foreach (NodeDet nd in ndm.DetList)
+                {
+                    spec.Add("", nd.Name, nd.Prof, nd.Lenght, nd.CntT, nd.CntN, nd.CntMont, R(nd.MSing), R(nd.MAll), nd.Steel, nd.Note);
+                    NodeDetAll a = all.Find(x => x.Name == nd.Name);
+                    if (a == null)
+                    {
+                        a = new NodeDetAll(nd.Name, nd.Prof, nd.Lenght, 0, 0, 0, 0, nd.MSing, 0, nd.Steel, nd.Note);
+                        all.Add(a);
+                    }
+                    a.DetCntT += nd.CntT * m.Count;
+                    a.DetCntN += nd.CntN * m.Count;
+                    a.DetCntM += nd.CntMont * m.Count;
+                    a.DetCnt = a.DetCntT + a.DetCntN + a.DetCntM;
+                    a.MAll = a.MSingle * a.DetCnt;
+                }
+                if (ndm.MNapl > 0) { spec.Add("", "", "Наплавленный металл", "", "", "", "", "", R(ndm.MNapl), "", ""); }
+                NodeMarkProd prod = new NodeMarkProd(m.MName, m.Count, m.Measure, m.NominalMass);
+                markTable.Add(prod.MName, prod.MCnt, R(prod.Mass), R(prod.NominalMass));
+                foreach (MarkMetiz x in m.MetizList) { metiz.Add(m.MName, x.SetName, x.Count * m.Count, x.Mont ? "да" : ""); }
+            }
+            DxfTable parts = new DxfTable("Детали листа", "Поз.", "Сечение", "Размеры", "Кол.", "т", "н", "монт.", "Масса 1 шт, кг", "Масса всего, кг", "Сталь", "Примечание");
+            foreach (NodeDetAll a in all.OrderBy(x => x.Name, Comparer<string>.Create(NaturalCompare)))
+            {
+                parts.Add(a.Name, a.Section, a.DetSize, a.DetCnt, a.DetCntT, a.DetCntN, a.DetCntM, R(a.MSingle), R(a.MAll), a.Steel, a.Note);
+            }
+            return new List<DxfTable> { title, spec, markTable, parts, metiz };
+        }
+
+        /// <summary>
+        /// The tables of the whole project: shipping marks with their sheets and metal by section,
+        /// standard and steel.
+        /// </summary>
+        internal List<DxfTable> ProjectTables()
+        {
+            DxfTable com = new DxfTable("Ведомость отправочных марок", "Марка", "Лист", "Кол.", "Масса 1 шт, кг", "Масса номин., кг", "№ листа", "Листов");
+            List<NodeMExc> metal = new List<NodeMExc>();
+            foreach (PageMarks page in pages)
+            {
+                foreach (Mark m in MarksOf(page))
+                {
+                    NodeCOM c = new NodeCOM(m.MName, page.Name, m.Count, m.Measure, m.NominalMass, pages.IndexOf(page) + 1, pages.Count);
+                    com.Add(c.MName, c.DrawName, c.MCnt, R(c.Mass), R(c.NominalMass), c.DNumb, c.DCnt);
+                    foreach (NodeDet nd in m.DetList)
+                    {
+                        Detail d = dets.Find(x => x.Name == nd.Name);
+                        if (d == null) { continue; }
+                        NodeMExc row = new NodeMExc(d.Section, d.Library, d.Steel, 0);
+                        NodeMExc same = metal.Find(x => x.Prof == row.Prof && x.Gost == row.Gost && x.Steel == row.Steel);
+                        if (same == null) { metal.Add(same = row); }
+                        same.Mass += nd.MAll * m.Count;
+                    }
+                }
+            }
+            DxfTable mexc = new DxfTable("Ведомость металла", "Сечение", "Стандарт", "Сталь", "Масса, кг");
+            foreach (NodeMExc x in metal) { mexc.Add(x.Prof, x.Gost, x.Steel, R(x.Mass)); }
+            mexc.Add("Итого", "", "", R(metal.Sum(x => x.Mass)));
+            return new List<DxfTable> { com, mexc };
+        }
+
+        /// <summary>
+        /// No sheet, or a sheet with no marks, leaves nothing to draw.
+        /// </summary>
+        private bool PagesReady()
+        {
+            PageMarks empty = pages.FirstOrDefault(p => p.GetCntMarks() == 0);
+            if (pages.Count == 0) { Message("В проекте нет листов."); return false; }
+            if (empty != null) { Message("На листе «" + empty.Name + "» нет марок."); return false; }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes every sheet in its own frame, then the project's tables, reporting each sheet done.
+        /// </summary>
+        internal void WriteDxf(string path, Action<int> progress)
+        {
+            DxfWriter dxf = new DxfWriter();
+            double x = 0;
+            for (int i = 0; i < pages.Count; i++)
+            {
+                x += dxf.Frame(x, 0, SheetTables(pages[i])) + 20;
+                if (progress != null) { progress(i + 1); }
+            }
+            dxf.Frame(x, 0, ProjectTables());
+            dxf.Save(path);
         }
 
         private void buttonPreview_Click(object sender, EventArgs e)
         {
+            PageMarks page = CurrentPage;
+            if (page == null) { Message("Выберите лист."); return; }
+            Form preview = new Form { Text = "Просмотр: лист " + page.Name, Width = 900, Height = 600, ShowInTaskbar = false };
+            TextBox text = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill,
+                Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9) };
+            text.Text = string.Join(Environment.NewLine, SheetTables(page).Select(t => t.ToString()));
+            preview.Controls.Add(text);
+            preview.Show(this);
+            text.Select(0, 0);
         }
 
         private void buttonSaveToDXF_Click(object sender, EventArgs e)
         {
+            if (bwSaveDXF.IsBusy || !PagesReady()) { return; }
+            saveFileDialogMain.Filter = "Чертёж DXF (*.dxf)|*.dxf";
+            saveFileDialogMain.FileName = project.PrgName + ".dxf";
+            if (RunFileDialog(saveFileDialogMain) != DialogResult.OK) { return; }
+            pbSaveToDXF.Maximum = pages.Count;
+            pbSaveToDXF.Value = 0;
+            labelSaveToDXF.Visible = pbSaveToDXF.Visible = true;
+            bwSaveDXF.RunWorkerAsync(saveFileDialogMain.FileName);
         }
 
         private void bwSaveDXF_DoWork(object sender, DoWorkEventArgs e)
         {
+            WriteDxf((string)e.Argument, i => bwSaveDXF.ReportProgress(i));
+            e.Result = e.Argument;
         }
 
         private void bwSaveDXF_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            pbSaveToDXF.Value = Math.Min(e.ProgressPercentage, pbSaveToDXF.Maximum);
         }
 
         private void bwSaveDXF_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            labelSaveToDXF.Visible = pbSaveToDXF.Visible = false;
+            Message(e.Error != null ? "Не удалось записать DXF: " + e.Error.Message : "Записан файл " + e.Result);
         }
 
         // ---------------------------------------------------------------- Файл
