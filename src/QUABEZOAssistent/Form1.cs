@@ -1266,37 +1266,245 @@ namespace QUABEZOAssistent
 
         // ---------------------------------------------------------------- Файл
 
-        private bool AskSaveChanges()
+        /// <summary>
+        /// Writes the project: passport, parts, marks with their parts and fasteners, sets, sheets.
+        /// </summary>
+        internal void SaveProject(string path)
         {
+            XElement root = new XElement("QUABEZOProject",
+                new XElement("Pasport", new XAttribute("ObName", pasport.ObName ?? ""), new XAttribute("OrgZakName", pasport.OrgZakName ?? ""),
+                    new XAttribute("OrgDevObName", pasport.OrgDevObName ?? ""), new XAttribute("ObAdres", pasport.ObAdres ?? ""), new XAttribute("ObCode", pasport.ObCode ?? ""),
+                    new XAttribute("NameDeveluper", pasport.NameDeveluper ?? ""), new XAttribute("NameController", pasport.NameController ?? ""),
+                    new XAttribute("ObNote", pasport.ObNote ?? ""), new XAttribute("NKontr", pasport.NKontr ?? ""),
+                    new XAttribute("CreateOb", pasport.CreateOb), new XAttribute("EditOb", pasport.EditOb)),
+                dets.Select(d => new XElement("Det", new XAttribute("Name", d.Name), new XAttribute("Steel", d.Steel), new XAttribute("Kind", d.Kind),
+                    new XAttribute("Library", d.Library), new XAttribute("Section", d.Section), new XAttribute("L", d.L), new XAttribute("B", d.B),
+                    new XAttribute("Note", d.Note), new XAttribute("Mass", d.Mass), new XAttribute("Square", d.Square))),
+                marks.Select(m => new XElement("Mark", new XAttribute("Name", m.MName), new XAttribute("Category", m.Category), new XAttribute("Count", m.Count),
+                    new XAttribute("FireDef", m.FireDef), new XAttribute("Direct", m.Direct),
+                    m.DetList.Select(nd => new XElement("Det", new XAttribute("Name", nd.Name), new XAttribute("T", nd.CntT), new XAttribute("N", nd.CntN), new XAttribute("Mont", nd.CntMont))),
+                    m.MetizList.Select(x => new XElement("Metiz", new XAttribute("Set", x.SetName), new XAttribute("Count", x.Count), new XAttribute("PackSize", x.PackSize), new XAttribute("Mont", x.Mont))))),
+                sets.Select(s => new XElement("Set", new XAttribute("Name", s.Name),
+                    s.Lines.Select(l => new XElement("Line", new XAttribute("Element", l.Element), new XAttribute("Thread", l.Thread), new XAttribute("Version", l.Version), new XAttribute("Count", l.Count))))),
+                pages.Select(p => new XElement("Page", new XAttribute("Name", p.Name), MarksOf(p).Select(m => new XElement("Mark", new XAttribute("Name", m.MName))))));
+            root.Save(path);
+            project.PrgPath = path;
+            project.PrgName = Path.GetFileNameWithoutExtension(path);
+            modified = false;
+            AddRecent(path);
+            RefreshAll();
+        }
+
+        /// <summary>
+        /// Reads a project file; a sheet's marks are the marks read from the same file.
+        /// </summary>
+        internal static void ReadProject(string path, out PasportObject pasport, out List<Detail> dets, out List<Mark> marks, out List<MetizSet> sets, out List<PageMarks> pages)
+        {
+            XElement root = XElement.Load(path);
+            if (root.Name != "QUABEZOProject") { throw new InvalidDataException(); }
+            XElement p = root.Element("Pasport");
+            Func<XElement, string, string> s = (e, name) => (string)e.Attribute(name) ?? "";
+            pasport = new PasportObject(s(p, "ObName"), s(p, "OrgZakName"), s(p, "OrgDevObName"), s(p, "ObAdres"), s(p, "ObCode"), s(p, "NameDeveluper"),
+                s(p, "NameController"), s(p, "ObNote"), s(p, "NKontr"), (DateTime)p.Attribute("CreateOb"), (DateTime)p.Attribute("EditOb"));
+            dets = root.Elements("Det").Select(e => new Detail { Name = s(e, "Name"), Steel = s(e, "Steel"), Kind = s(e, "Kind"), Library = s(e, "Library"),
+                Section = s(e, "Section"), L = (double)e.Attribute("L"), B = (double)e.Attribute("B"), Note = s(e, "Note"), Mass = (double)e.Attribute("Mass"), Square = (double)e.Attribute("Square") }).ToList();
+            marks = root.Elements("Mark").Select(e => new Mark { MName = s(e, "Name"), Category = s(e, "Category"), Count = (int)e.Attribute("Count"), FireDef = s(e, "FireDef"), Direct = (bool)e.Attribute("Direct"),
+                DetList = e.Elements("Det").Select(d => new NodeDet { Name = s(d, "Name"), CntT = (int)d.Attribute("T"), CntN = (int)d.Attribute("N"), CntMont = (int)d.Attribute("Mont") }).ToList(),
+                MetizList = e.Elements("Metiz").Select(x => new MarkMetiz(s(x, "Set")) { Count = (int)x.Attribute("Count"), PackSize = (double)x.Attribute("PackSize"), Mont = (bool)x.Attribute("Mont") }).ToList() }).ToList();
+            sets = root.Elements("Set").Select(e => new MetizSet(s(e, "Name")) { Lines = e.Elements("Line").Select(l => new MetizLine(s(l, "Element"), s(l, "Thread"), s(l, "Version"), (int)l.Attribute("Count"))).ToList() }).ToList();
+            pages = new List<PageMarks>();
+            foreach (XElement e in root.Elements("Page"))
+            {
+                PageMarks page = new PageMarks(s(e, "Name"));
+                foreach (XElement m in e.Elements("Mark"))
+                {
+                    Mark mark = marks.Find(x => x.MName == s(m, "Name"));
+                    if (mark != null) { page.AddMark(mark); }
+                }
+                pages.Add(page);
+            }
+        }
+
+        internal bool OpenProject(string path)
+        {
+            PasportObject newPasport;
+            List<Detail> newDets;
+            List<Mark> newMarks;
+            List<MetizSet> newSets;
+            List<PageMarks> newPages;
+            try
+            {
+                ReadProject(path, out newPasport, out newDets, out newMarks, out newSets, out newPages);
+            }
+            catch (Exception ex)
+            {
+                Message("Файл «" + path + "» не является проектом КМД Ассистента (" + ex.Message + ").");
+                return false;
+            }
+            pasport = newPasport;
+            dets = newDets;
+            marks = newMarks;
+            sets = newSets;
+            pages = newPages;
+            project = new QUABEZOProject { PrgName = Path.GetFileNameWithoutExtension(path), PrgPath = path };
+            modified = false;
+            AddRecent(path);
+            RefreshAll();
             return true;
+        }
+
+        /// <summary>
+        /// With unsaved changes asks whether to save them; false when the user cancels (or the save does not happen).
+        /// </summary>
+        internal bool AskSaveChanges()
+        {
+            if (!modified) { return true; }
+            DialogResult r = ShowMessage("Сохранить изменения в проекте «" + project.PrgName + "»?", MessageBoxButtons.YesNoCancel);
+            if (r == DialogResult.Yes) { return Save(); }
+            return r == DialogResult.No;
+        }
+
+        private bool Save()
+        {
+            if (project.PrgPath == "") { return SaveAs(); }
+            SaveProject(project.PrgPath);
+            return true;
+        }
+
+        private bool SaveAs()
+        {
+            saveFileDialogMain.Filter = ProjectFilter;
+            saveFileDialogMain.FileName = project.PrgName + ".kmd";
+            if (RunFileDialog(saveFileDialogMain) != DialogResult.OK) { return false; }
+            SaveProject(saveFileDialogMain.FileName);
+            return true;
+        }
+
+        private void AddRecent(string path)
+        {
+            recentFiles.Remove(path);
+            recentFiles.Insert(0, path);
+            if (recentFiles.Count > RecentMax) { recentFiles.RemoveRange(RecentMax, recentFiles.Count - RecentMax); }
+            SaveSettings();
+            FillRecent();
         }
 
         private void FillRecent()
         {
+            RecentFileToolStripMenuItem.DropDownItems.Clear();
+            foreach (string path in recentFiles)
+            {
+                string p = path;
+                RecentFileToolStripMenuItem.DropDownItems.Add(p, null, (s, e) => OpenRecent(p));
+            }
+            RecentFileToolStripMenuItem.Enabled = recentFiles.Count > 0;
+        }
+
+        internal void OpenRecent(string path)
+        {
+            if (!AskSaveChanges()) { return; }
+            if (!File.Exists(path))
+            {
+                Message("Файл «" + path + "» не найден, он убран из списка недавних файлов.");
+                recentFiles.Remove(path);
+                SaveSettings();
+                FillRecent();
+                return;
+            }
+            OpenProject(path);
         }
 
         private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!AskSaveChanges()) { return; }
+            project = new QUABEZOProject();
+            pasport = new PasportObject();
+            dets = new List<Detail>();
+            marks = new List<Mark>();
+            sets = new List<MetizSet>();
+            pages = new List<PageMarks>();
+            modified = false;
+            RefreshAll();
         }
 
         private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!AskSaveChanges()) { return; }
+            openFileDialogMain.Filter = ProjectFilter;
+            openFileDialogMain.FileName = "";
+            if (RunFileDialog(openFileDialogMain) == DialogResult.OK) { OpenProject(openFileDialogMain.FileName); }
+        }
+
+        /// <summary>
+        /// Adds another project's parts, marks, sets and sheets; a name already in use keeps the current item.
+        /// </summary>
+        internal void MergeProject(string path)
+        {
+            PasportObject otherPasport;
+            List<Detail> otherDets;
+            List<Mark> otherMarks;
+            List<MetizSet> otherSets;
+            List<PageMarks> otherPages;
+            try
+            {
+                ReadProject(path, out otherPasport, out otherDets, out otherMarks, out otherSets, out otherPages);
+            }
+            catch (Exception ex)
+            {
+                Message("Файл «" + path + "» не является проектом КМД Ассистента (" + ex.Message + ").");
+                return;
+            }
+            List<string> skipped = new List<string>();
+            foreach (Detail d in otherDets) { if (dets.Exists(x => x.Name == d.Name)) { skipped.Add("деталь " + d.Name); } else { dets.Add(d); } }
+            foreach (MetizSet s in otherSets) { if (sets.Exists(x => x.Name == s.Name)) { skipped.Add("набор " + s.Name); } else { sets.Add(s); } }
+            List<Mark> added = new List<Mark>();
+            foreach (Mark m in otherMarks) { if (marks.Exists(x => x.MName == m.MName)) { skipped.Add("марка " + m.MName); } else { marks.Add(m); added.Add(m); } }
+            foreach (PageMarks p in otherPages)
+            {
+                if (pages.Exists(x => x.Name == p.Name)) { skipped.Add("лист " + p.Name); continue; }
+                PageMarks page = new PageMarks(p.Name);
+                foreach (Mark m in MarksOf(p)) { if (added.Contains(m)) { page.AddMark(m); } }
+                pages.Add(page);
+            }
+            Changed();
+            Message("Проект объединён с «" + Path.GetFileName(path) + "»." + (skipped.Count > 0 ? Environment.NewLine + "Пропущены (имя уже есть): " + string.Join(", ", skipped) : ""));
         }
 
         private void tsmiMarge_Click(object sender, EventArgs e)
         {
+            openFileDialogMain.Filter = ProjectFilter;
+            openFileDialogMain.FileName = "";
+            if (RunFileDialog(openFileDialogMain) == DialogResult.OK) { MergeProject(openFileDialogMain.FileName); }
         }
 
         private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Save();
         }
 
         private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            SaveAs();
         }
 
         private void ToolStripMenuItemPasport_Click(object sender, EventArgs e)
         {
+            PasportObject p = pasport;
+            string[] labels = { "Объект", "Организация-заказчик", "Организация-проектировщик", "Адрес", "Шифр", "Разработал", "Проверил", "Примечание", "Н. контроль", "Дата создания", "Дата изменения" };
+            string[] values = { p.ObName, p.OrgZakName, p.OrgDevObName, p.ObAdres, p.ObCode, p.NameDeveluper, p.NameController, p.ObNote, p.NKontr ?? "", p.CreateOb.ToString("dd.MM.yyyy"), p.EditOb.ToString("dd.MM.yyyy") };
+            using (FieldsForm f = new FieldsForm("Паспорт объекта", labels, values))
+            {
+                if (RunDialog(f) != DialogResult.OK) { return; }
+                DateTime create, edit;
+                if (!DateTime.TryParseExact(f[9], "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out create)
+                    || !DateTime.TryParseExact(f[10], "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out edit))
+                {
+                    Message("Даты вводятся в виде дд.мм.гггг.");
+                    return;
+                }
+                pasport = new PasportObject(f[0], f[1], f[2], f[3], f[4], f[5], f[6], f[7], f[8], create, edit);
+                Changed();
+            }
         }
     }
 }
