@@ -237,6 +237,24 @@ namespace QUABEZOAssistent
             StatusS.Text = "Общая Sокр: " + DxfWriter.Cell(R(marks.Sum(m => m.Square * m.Count)));
         }
 
+        /// <summary>
+        /// After a confirmation removes the selected items that no mark uses; the message names the
+        /// marks of the items kept.
+        /// </summary>
+        private void RemoveUnused<TItem>(List<TItem> items, List<TItem> selected, string question, Func<TItem, string> name, Func<TItem, List<string>> users, string keptText)
+        {
+            if (selected.Count == 0 || !Confirm(question + " (" + selected.Count + ")?")) { return; }
+            List<string> kept = new List<string>();
+            foreach (TItem item in selected)
+            {
+                List<string> marksOfItem = users(item);
+                if (marksOfItem.Count > 0) { kept.Add(name(item) + " (марки: " + string.Join(", ", marksOfItem) + ")"); }
+                else { items.Remove(item); }
+            }
+            Changed();
+            if (kept.Count > 0) { Message(keptText + Environment.NewLine + string.Join(Environment.NewLine, kept)); }
+        }
+
         private List<string> MarksUsing(Detail det)
         {
             return marks.Where(m => m.DetList.Exists(nd => nd.Name == det.Name)).Select(m => m.MName).ToList();
@@ -589,17 +607,7 @@ namespace QUABEZOAssistent
 
         private void ButtonDeleteDet_Click(object sender, EventArgs e)
         {
-            List<Detail> selected = Selected<Detail>(dataGridViewDet);
-            if (selected.Count == 0 || !Confirm("Удалить выбранные детали (" + selected.Count + ")?")) { return; }
-            List<string> kept = new List<string>();
-            foreach (Detail d in selected)
-            {
-                List<string> users = MarksUsing(d);
-                if (users.Count > 0) { kept.Add(d.Name + " (марки: " + string.Join(", ", users) + ")"); }
-                else { dets.Remove(d); }
-            }
-            Changed();
-            if (kept.Count > 0) { Message("Детали входят в марки и не удалены:" + Environment.NewLine + string.Join(Environment.NewLine, kept)); }
+            RemoveUnused(dets, Selected<Detail>(dataGridViewDet), "Удалить выбранные детали", d => d.Name, MarksUsing, "Детали входят в марки и не удалены:");
         }
 
         private void toolStripButtonDetFind_Click(object sender, EventArgs e)
@@ -943,17 +951,7 @@ namespace QUABEZOAssistent
 
         private void buttonClearMetiz_Click(object sender, EventArgs e)
         {
-            List<MetizSet> selected = Selected<MetizSet>(dataGridViewMetizList);
-            if (selected.Count == 0 || !Confirm("Удалить выбранные наборы (" + selected.Count + ")?")) { return; }
-            List<string> kept = new List<string>();
-            foreach (MetizSet set in selected)
-            {
-                List<string> users = MarksCarrying(set);
-                if (users.Count > 0) { kept.Add(set.Name + " (марки: " + string.Join(", ", users) + ")"); }
-                else { sets.Remove(set); }
-            }
-            Changed();
-            if (kept.Count > 0) { Message("Наборы стоят на марках и не удалены:" + Environment.NewLine + string.Join(Environment.NewLine, kept)); }
+            RemoveUnused(sets, Selected<MetizSet>(dataGridViewMetizList), "Удалить выбранные наборы", x => x.Name, MarksCarrying, "Наборы стоят на марках и не удалены:");
         }
 
         private void buttonFindeMetiz_Click(object sender, EventArgs e)
