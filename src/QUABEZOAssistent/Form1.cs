@@ -689,7 +689,9 @@ namespace QUABEZOAssistent
             {
                 textBoxMarkName.Text = "";
                 textBoxCntMark.Text = "1";
+                filling = true;
                 dataGridViewDetList.Rows.Clear();
+                filling = false;
             }
             LoadMarkToPanel();
         }
