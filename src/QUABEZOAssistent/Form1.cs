@@ -43,6 +43,8 @@ namespace QUABEZOAssistent
             PackSize.ValueType = typeof(double);
             foreach (DataGridView grid in new[] { dataGridViewDet, dataGridViewDetMark, dataGridViewMarks, dataGridViewMetizList, dataGridViewMarksToMetiz, dataGridViewDataPages, dataGridViewLAddMark }) { grid.ReadOnly = true; }
             dataGridViewMetizMark.CellValueChanged += dataGridViewMetizMark_CellValueChanged;
+            // Mono lays a ToolStripTextBox out 0 px wide whatever its Size; a minimum width keeps the designer's 70 px.
+            foreach (ToolStripTextBox box in new[] { TextBoxFindeDet, TextBoxFindeMark, toolStripTextBoxFindeMetiz, textBoxLFindeMark }) { box.TextBox.MinimumSize = new System.Drawing.Size(70, 0); }
         }
 
         internal static string DataPath(string file)
