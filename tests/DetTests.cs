@@ -191,7 +191,7 @@ namespace QUABEZOAssistent.Tests
                 ui.AddDet("1а", l: "200");
                 ui.Call("dataGridViewDet_ColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 Assert.Equal(new[] { "1а", "2", "10" }, ui.Column("dataGridViewDet"));
-                ui.Call("dataGridViewDet_ColumnHeaderMouseDoubleClick", new DataGridViewCellMouseEventArgs(4, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                ui.Mouse("dataGridViewDet", 4, -1, 2);
                 Assert.Equal(new[] { "2", "1а", "10" }, ui.Column("dataGridViewDet"));
             }
         }

@@ -166,7 +166,7 @@ namespace QUABEZOAssistent.Tests
                 ui.AddMark("Б10", "1", "1:1:0:0");
                 ui.AddMark("Б2", "1", "1:1:0:0");
                 ui.AddMark("К1", "1", "1:1:0:0");
-                ui.Call("dataGridViewMarks_ColumnHeaderMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                ui.Mouse("dataGridViewMarks", 0, -1, 2);
                 Assert.Equal(new[] { "Б2", "Б10", "К1" }, ui.Column("dataGridViewMarks"));
                 ui.C<ToolStripTextBox>("TextBoxFindeMark").Text = "к";
                 ui.Click("ButtonFindeMark");

@@ -74,6 +74,19 @@ namespace QUABEZOAssistent.Tests
         }
 
         /// <summary>
+        /// A mouse click or double-click on a cell (row -1: the column header) as Mono delivers it:
+        /// the grid's own OnMouseClick or OnMouseDoubleClick at the cell's centre.
+        /// </summary>
+        public void Mouse(string grid, int col, int row, int clicks)
+        {
+            DataGridView g = C<DataGridView>(grid);
+            System.Drawing.Rectangle r = g.GetCellDisplayRectangle(col, row, false);
+            string method = clicks == 2 ? "OnMouseDoubleClick" : "OnMouseClick";
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+        }
+
+        /// <summary>
         /// Adds a part through the Детали panel: the kind's button, library, section and size.
         /// </summary>
         public void AddDet(string name, string kind = "L", string section = "L50x5", string l = "1000", string b = "", string steel = "C245", string note = "")

@@ -43,6 +43,9 @@ namespace QUABEZOAssistent
             PackSize.ValueType = typeof(double);
             foreach (DataGridView grid in new[] { dataGridViewDet, dataGridViewDetMark, dataGridViewMarks, dataGridViewMetizList, dataGridViewMarksToMetiz, dataGridViewDataPages, dataGridViewLAddMark }) { grid.ReadOnly = true; }
             dataGridViewMetizMark.CellValueChanged += dataGridViewMetizMark_CellValueChanged;
+            // Mono raises no ColumnHeaderMouseDoubleClick (a header double-click comes as the grid's MouseDoubleClick).
+            dataGridViewDet.MouseDoubleClick += (s, e) => HeaderDoubleClick(dataGridViewDet, e, dataGridViewDet_ColumnHeaderMouseDoubleClick);
+            dataGridViewMarks.MouseDoubleClick += (s, e) => HeaderDoubleClick(dataGridViewMarks, e, dataGridViewMarks_ColumnHeaderMouseDoubleClick);
             // Mono lays a ToolStripTextBox out 0 px wide whatever its Size; a minimum width keeps the designer's 70 px.
             foreach (ToolStripTextBox box in new[] { TextBoxFindeDet, TextBoxFindeMark, toolStripTextBoxFindeMetiz, textBoxLFindeMark }) { box.TextBox.MinimumSize = new System.Drawing.Size(70, 0); }
         }
@@ -194,6 +197,12 @@ namespace QUABEZOAssistent
                 }
             }
             return false;
+        }
+
+        private static void HeaderDoubleClick(DataGridView grid, MouseEventArgs e, DataGridViewCellMouseEventHandler handler)
+        {
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.ColumnHeader) { handler(grid, new DataGridViewCellMouseEventArgs(hit.ColumnIndex, -1, e.X, e.Y, e)); }
         }
 
         private void Find(DataGridView grid, string text)
