@@ -74,7 +74,7 @@ namespace QUABEZOAssistent.Tests
                 ui.Select("dataGridViewMarksToMetiz", 0, 1);
                 ui.Select("dataGridViewMetizList", 0);
                 ui.Click("buttonAddMetiz");
-                Assert.Equal(new[] { "М1", "Без категории", "Н1", "1", "0", "false" }, ui.Row("dataGridViewMetizMark", 0));
+                Assert.Equal(new[] { "М1", "Без категории", "Н1", "1", "0", "False" }, ui.Row("dataGridViewMetizMark", 0));
                 Assert.Equal(new[] { "М1", "М2" }, ui.Column("dataGridViewMetizMark"));
                 var name = new DataGridViewCellCancelEventArgs(2, 0);
                 ui.Call("dataGridViewMetizMark_CellBeginEdit", name);
@@ -89,13 +89,30 @@ namespace QUABEZOAssistent.Tests
                 DataGridViewRow row = ui.C<DataGridView>("dataGridViewMetizMark").Rows[1];
                 row.Cells[3].Value = 6;
                 row.Cells[4].Value = 12.5;
-                row.Cells[5].Value = "true";
+                row.Cells[5].Value = true;
                 var kept = ui.Form.marks[1].MetizList.Single();
                 Assert.Equal(6, kept.Count);
                 Assert.Equal(12.5, kept.PackSize);
                 Assert.True(kept.Mont);
                 ui.Click("tsbAddMetizToMark");
                 Assert.True(ui.C<SplitContainer>("splitContainerMetiz").Panel2Collapsed);
+            }
+        }
+
+        [Fact]
+        public void MontTickShowsTheStoredValueAndOneClickFlipsIt()
+        {
+            using (Ui ui = WithMarks())
+            {
+                ui.AddSet("Н1", 0);
+                ui.Form.marks[0].MetizList.Add(new Classes.MarkMetiz("Н1") { Mont = true });
+                ui.Click("toolStripButtonUpdateMetiz");
+                DataGridView grid = ui.C<DataGridView>("dataGridViewMetizMark");
+                Assert.Equal(true, grid.Rows[0].Cells[5].Value);
+                grid.CurrentCell = grid.Rows[0].Cells[5];
+                ui.Mouse("dataGridViewMetizMark", 5, 0, 1);
+                grid.EndEdit();
+                Assert.False(ui.Form.marks[0].MetizList[0].Mont);
             }
         }
 

@@ -900,7 +900,7 @@ namespace QUABEZOAssistent
             FillGrid(dataGridViewMetizList, sets, s => new object[] { s.Name });
             FillGrid(dataGridViewMarksToMetiz, marks, m => new object[] { m.MName, m.Category });
             FillGrid(dataGridViewMetizMark, marks.SelectMany(m => m.MetizList.Select(x => Tuple.Create(m, x))),
-                t => new object[] { t.Item1.MName, t.Item1.Category, t.Item2.SetName, t.Item2.Count, t.Item2.PackSize, t.Item2.Mont ? "true" : "false" });
+                t => new object[] { t.Item1.MName, t.Item1.Category, t.Item2.SetName, t.Item2.Count, t.Item2.PackSize, t.Item2.Mont });
         }
 
         private List<string> MarksCarrying(MetizSet set)
