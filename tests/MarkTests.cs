@@ -92,14 +92,22 @@ namespace QUABEZOAssistent.Tests
                 ui.Call("dataGridViewDetList_DataError_1", error);
                 Assert.True(error.Cancel);
                 Assert.Equal("Введите целое число.", ui.LastMessage);
-                var row = new DataGridViewCellCancelEventArgs(0, 0);
-                ui.Call("dataGridViewDetList_RowValidating", row);
-                Assert.True(row.Cancel);
-                ui.C<DataGridView>("dataGridViewDetList").Rows[0].Cells[2].Value = -1;
-                row = new DataGridViewCellCancelEventArgs(0, 0);
-                ui.Call("dataGridViewDetList_RowValidating", row);
-                Assert.True(row.Cancel);
-                Assert.Equal("Количества т, н и Монт. должны быть целыми числами не меньше нуля.", ui.LastMessage);
+                DataGridView list = ui.C<DataGridView>("dataGridViewDetList");
+                list.Rows[0].Cells[1].Value = 1;
+                ui.Select("dataGridViewDetMark", 1);
+                ui.Click("buttonAddMarkInList");
+                foreach (string bad in new[] { "-1", "0" })
+                {
+                    list.CurrentCell = list.Rows[0].Cells[1];
+                    list.BeginEdit(true);
+                    list.EditingControl.Text = bad;
+                    list.CurrentCell = list.Rows[1].Cells[1];
+                    Assert.Equal(0, list.CurrentRow.Index);
+                    Assert.Equal(1, list.Rows[0].Cells[1].Value);
+                    list.CancelEdit();
+                }
+                Assert.Equal("Количества т, н и Монт. должны быть целыми числами не меньше нуля.", ui.Messages[ui.Messages.Count - 2]);
+                Assert.Equal("Сумма т + н + Монт. детали «1» не может быть равна нулю.", ui.LastMessage);
             }
         }
 

@@ -43,9 +43,11 @@ namespace QUABEZOAssistent
             PackSize.ValueType = typeof(double);
             foreach (DataGridView grid in new[] { dataGridViewDet, dataGridViewDetMark, dataGridViewMarks, dataGridViewMetizList, dataGridViewMarksToMetiz, dataGridViewDataPages, dataGridViewLAddMark }) { grid.ReadOnly = true; }
             dataGridViewMetizMark.CellValueChanged += dataGridViewMetizMark_CellValueChanged;
-            // Mono raises no ColumnHeaderMouseDoubleClick (a header double-click comes as the grid's MouseDoubleClick).
+            // Mono raises no ColumnHeaderMouseDoubleClick (a header double-click comes as the grid's MouseDoubleClick)
+            // and no RowValidating (a cell's edit is validated as it is committed, on leaving the cell or the row).
             dataGridViewDet.MouseDoubleClick += (s, e) => HeaderDoubleClick(dataGridViewDet, e, dataGridViewDet_ColumnHeaderMouseDoubleClick);
             dataGridViewMarks.MouseDoubleClick += (s, e) => HeaderDoubleClick(dataGridViewMarks, e, dataGridViewMarks_ColumnHeaderMouseDoubleClick);
+            dataGridViewDetList.CellValidating += dataGridViewDetList_CellValidating;
             // Mono lays a ToolStripTextBox out 0 px wide whatever its Size; a minimum width keeps the designer's 70 px.
             foreach (ToolStripTextBox box in new[] { TextBoxFindeDet, TextBoxFindeMark, toolStripTextBoxFindeMetiz, textBoxLFindeMark }) { box.TextBox.MinimumSize = new System.Drawing.Size(70, 0); }
         }
@@ -726,15 +728,16 @@ namespace QUABEZOAssistent
         }
 
         /// <summary>
-        /// A part row of the mark must hold whole numbers not below zero, and at least one part.
+        /// A part row of the mark must hold whole numbers not below zero, and at least one part; the cell
+        /// col is taken as value while its edit is committed.
         /// </summary>
-        private static string DetListRowError(DataGridViewRow row)
+        private static string DetListRowError(DataGridViewRow row, int col = -1, object value = null)
         {
             int sum = 0;
             for (int c = 1; c <= 3; c++)
             {
                 int n;
-                if (!int.TryParse(Convert.ToString(row.Cells[c].Value), out n) || n < 0) { return "Количества т, н и Монт. должны быть целыми числами не меньше нуля."; }
+                if (!int.TryParse(Convert.ToString(c == col ? value : row.Cells[c].Value), out n) || n < 0) { return "Количества т, н и Монт. должны быть целыми числами не меньше нуля."; }
                 sum += n;
             }
             return sum == 0 ? "Сумма т + н + Монт. детали «" + row.Cells[0].Value + "» не может быть равна нулю." : null;
@@ -791,14 +794,24 @@ namespace QUABEZOAssistent
             }
         }
 
+        private void dataGridViewDetList_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            string error = filling || e.ColumnIndex == 0 ? null : DetListRowError(dataGridViewDetList.Rows[e.RowIndex], e.ColumnIndex, e.FormattedValue);
+            if (error != null)
+            {
+                Message(error);
+                e.Cancel = true;
+            }
+        }
+
         private void buttonAddMark_Click(object sender, EventArgs e)
         {
             Mark current = CurrentTag<Mark>(dataGridViewMarks);
             Mark old = toolStripButtonEditMark.Checked ? current : null;
             string name = textBoxMarkName.Text.Trim();
             int count;
-            dataGridViewDetList.EndEdit();
-            string rowError = dataGridViewDetList.Rows.Cast<DataGridViewRow>().Select(DetListRowError).FirstOrDefault(x => x != null);
+            if (!dataGridViewDetList.EndEdit()) { return; }
+            string rowError = dataGridViewDetList.Rows.Cast<DataGridViewRow>().Select(r => DetListRowError(r)).FirstOrDefault(x => x != null);
             if (toolStripButtonEditMark.Checked && old == null) { Message("Выберите марку для редактирования."); return; }
             if (name == "") { Message("Введите название марки."); return; }
             if (marks.Exists(m => m.MName == name && m != old)) { Message("Марка с названием «" + name + "» уже есть."); return; }
