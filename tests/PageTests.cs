@@ -80,6 +80,26 @@ namespace QUABEZOAssistent.Tests
         }
 
         [Fact]
+        public void FindGoesOnFromTheFreeMarksToTheSheetAndAround()
+        {
+            using (Ui ui = WithMarks())
+            {
+                ui.AddPage("1");
+                ui.Select("dataGridViewDataPages", 0);
+                ui.Click("buttonAddMarkToList");
+                DataGridView free = ui.C<DataGridView>("dataGridViewDataPages"), sheet = ui.C<DataGridView>("dataGridViewLAddMark");
+                ui.Select("dataGridViewDataPages", 0);
+                ui.C<ToolStripTextBox>("textBoxLFindeMark").Text = "м";
+                ui.Click("buttonLFindeMark");
+                Assert.Null(free.CurrentRow);
+                Assert.True(sheet.Rows[0].Selected);
+                ui.Click("buttonLFindeMark");
+                Assert.Null(sheet.CurrentRow);
+                Assert.Equal(0, free.CurrentRow.Index);
+            }
+        }
+
+        [Fact]
         public void PreviewShowsTheSheetTables()
         {
             using (Ui ui = WithMarks())

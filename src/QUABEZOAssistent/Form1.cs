@@ -180,20 +180,24 @@ namespace QUABEZOAssistent
         }
 
         /// <summary>
-        /// Selects the next visible row after the current one whose first cell contains the text.
+        /// Selects the next visible row after the current one whose first cell contains the text: the
+        /// rest of the current grid (the first that has a current row), then the next grids, then around.
+        /// The other grids lose their current row.
         /// </summary>
-        internal static bool FindNext(DataGridView grid, string text)
+        internal static bool FindNext(string text, params DataGridView[] grids)
         {
             text = text.Trim();
-            int n = grid.Rows.Count, start = grid.CurrentRow == null ? -1 : grid.CurrentRow.Index;
+            List<DataGridViewRow> rows = grids.SelectMany(g => g.Rows.Cast<DataGridViewRow>()).ToList();
+            DataGridView current = grids.FirstOrDefault(g => g.CurrentRow != null);
+            int n = rows.Count, start = current == null ? -1 : rows.IndexOf(current.CurrentRow);
             if (text == "") { return false; }
             for (int k = 1; k <= n; k++)
             {
-                DataGridViewRow row = grid.Rows[(start + k) % n];
+                DataGridViewRow row = rows[(start + k) % n];
                 if (row.Visible && Convert.ToString(row.Cells[0].Value).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    grid.ClearSelection();
-                    grid.CurrentCell = row.Cells[0];
+                    foreach (DataGridView g in grids) { g.ClearSelection(); if (g != row.DataGridView) { g.CurrentCell = null; } }
+                    row.DataGridView.CurrentCell = row.Cells[0];
                     row.Selected = true;
                     return true;
                 }
@@ -209,7 +213,7 @@ namespace QUABEZOAssistent
 
         private void Find(DataGridView grid, string text)
         {
-            if (!FindNext(grid, text)) { Message("Ничего не найдено: «" + text.Trim() + "»."); }
+            if (!FindNext(text, grid)) { Message("Ничего не найдено: «" + text.Trim() + "»."); }
         }
 
         /// <summary>
@@ -1129,7 +1133,7 @@ namespace QUABEZOAssistent
 
         private void buttonLFindeMark_Click(object sender, EventArgs e)
         {
-            if (!FindNext(dataGridViewDataPages, textBoxLFindeMark.Text)) { Find(dataGridViewLAddMark, textBoxLFindeMark.Text); }
+            if (!FindNext(textBoxLFindeMark.Text, dataGridViewDataPages, dataGridViewLAddMark)) { Find(dataGridViewLAddMark, textBoxLFindeMark.Text); }
         }
 
         /// <summary>
