@@ -63,9 +63,18 @@ namespace QUABEZOAssistent.Tests
                 ui.Click("buttonAddMarkToList");
                 Assert.Equal(new[] { "М1", "К1" }, ui.Column("dataGridViewLAddMark"));
                 Assert.Equal(new[] { "М2" }, ui.Column("dataGridViewDataPages"));
+                DataGridView free = ui.C<DataGridView>("dataGridViewDataPages"), sheet = ui.C<DataGridView>("dataGridViewLAddMark");
+                ui.Select("dataGridViewDataPages", 0);
+                ui.C<ToolStripTextBox>("textBoxLFindeMark").Text = "м";
+                ui.Click("buttonLFindeMark");
+                Assert.Null(free.CurrentRow);
+                Assert.True(sheet.Rows[0].Selected);
+                ui.Click("buttonLFindeMark");
+                Assert.Null(sheet.CurrentRow);
+                Assert.Equal(0, free.CurrentRow.Index);
                 ui.C<ToolStripTextBox>("textBoxLFindeMark").Text = "к1";
                 ui.Click("buttonLFindeMark");
-                Assert.Equal(1, ui.C<DataGridView>("dataGridViewLAddMark").CurrentRow.Index);
+                Assert.Equal(1, sheet.CurrentRow.Index);
                 ui.Click("buttonRemoveMarkFromList");
                 Assert.Equal(new[] { "М1" }, ui.Column("dataGridViewLAddMark"));
                 ui.Form.marks[0].MName = "М1а";
@@ -76,26 +85,6 @@ namespace QUABEZOAssistent.Tests
                 ui.Click("ButtonRemoveNewMark");
                 ui.Tab(3);
                 Assert.Empty(ui.Column("dataGridViewLAddMark"));
-            }
-        }
-
-        [Fact]
-        public void FindGoesOnFromTheFreeMarksToTheSheetAndAround()
-        {
-            using (Ui ui = WithMarks())
-            {
-                ui.AddPage("1");
-                ui.Select("dataGridViewDataPages", 0);
-                ui.Click("buttonAddMarkToList");
-                DataGridView free = ui.C<DataGridView>("dataGridViewDataPages"), sheet = ui.C<DataGridView>("dataGridViewLAddMark");
-                ui.Select("dataGridViewDataPages", 0);
-                ui.C<ToolStripTextBox>("textBoxLFindeMark").Text = "м";
-                ui.Click("buttonLFindeMark");
-                Assert.Null(free.CurrentRow);
-                Assert.True(sheet.Rows[0].Selected);
-                ui.Click("buttonLFindeMark");
-                Assert.Null(sheet.CurrentRow);
-                Assert.Equal(0, free.CurrentRow.Index);
             }
         }
 
