@@ -211,9 +211,9 @@ namespace QUABEZOAssistent
             if (hit.Type == DataGridViewHitTestType.ColumnHeader) { handler(grid, new DataGridViewCellMouseEventArgs(hit.ColumnIndex, -1, e.X, e.Y, e)); }
         }
 
-        private void Find(DataGridView grid, string text)
+        private void Find(string text, params DataGridView[] grids)
         {
-            if (!FindNext(text, grid)) { Message("Ничего не найдено: «" + text.Trim() + "»."); }
+            if (!FindNext(text, grids)) { Message("Ничего не найдено: «" + text.Trim() + "»."); }
         }
 
         /// <summary>
@@ -629,7 +629,7 @@ namespace QUABEZOAssistent
 
         private void toolStripButtonDetFind_Click(object sender, EventArgs e)
         {
-            Find(dataGridViewDet, TextBoxFindeDet.Text);
+            Find(TextBoxFindeDet.Text, dataGridViewDet);
         }
 
         private void tsbDetFilter_Click(object sender, EventArgs e)
@@ -754,7 +754,7 @@ namespace QUABEZOAssistent
 
         private void buttonFDetMark_Click(object sender, EventArgs e)
         {
-            Find(dataGridViewDetMark, textBoxFDetMark.Text);
+            Find(textBoxFDetMark.Text, dataGridViewDetMark);
         }
 
         private void buttonAddMarkInList_Click(object sender, EventArgs e)
@@ -862,7 +862,7 @@ namespace QUABEZOAssistent
 
         private void ButtonFindeMark_Click(object sender, EventArgs e)
         {
-            Find(dataGridViewMarks, TextBoxFindeMark.Text);
+            Find(TextBoxFindeMark.Text, dataGridViewMarks);
         }
 
         private void dataGridViewMarks_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -986,12 +986,12 @@ namespace QUABEZOAssistent
 
         private void buttonFindeMetiz_Click(object sender, EventArgs e)
         {
-            Find(dataGridViewMetizList, textBoxFindeMetiz.Text);
+            Find(textBoxFindeMetiz.Text, dataGridViewMetizList);
         }
 
         private void buttonFindMarkMetiz_Click(object sender, EventArgs e)
         {
-            Find(dataGridViewMarksToMetiz, textBoxMetizFindeMark.Text);
+            Find(textBoxMetizFindeMark.Text, dataGridViewMarksToMetiz);
         }
 
         private void buttonAddMetiz_Click(object sender, EventArgs e)
@@ -1016,7 +1016,7 @@ namespace QUABEZOAssistent
 
         private void toolStripButtonFindeMetiz_Click(object sender, EventArgs e)
         {
-            Find(dataGridViewMetizMark, toolStripTextBoxFindeMetiz.Text);
+            Find(toolStripTextBoxFindeMetiz.Text, dataGridViewMetizMark);
         }
 
         private void toolStrtoolStripButtonAddMetizToMarkipButton2_Click(object sender, EventArgs e)
@@ -1133,7 +1133,7 @@ namespace QUABEZOAssistent
 
         private void buttonLFindeMark_Click(object sender, EventArgs e)
         {
-            if (!FindNext(textBoxLFindeMark.Text, dataGridViewDataPages, dataGridViewLAddMark)) { Find(dataGridViewLAddMark, textBoxLFindeMark.Text); }
+            Find(textBoxLFindeMark.Text, dataGridViewDataPages, dataGridViewLAddMark);
         }
 
         /// <summary>
