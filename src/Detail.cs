@@ -44,14 +44,14 @@ namespace Classes
 
         /// <summary>
         /// Computes mass and surface from the library section: a section by its kg/m and m2/m over
-        /// the length; a plate ("- t") as t x L x B of steel at 7850 kg/m3, both faces and the edges.
+        /// the length; a plate ("- t") by its kg/m2 over L x B, the surface as both faces and the edges.
         /// </summary>
         public void Calc(Prokat prokat)
         {
             if (b > 0)
             {
                 double t = Prokat.Thickness(section);
-                mass = t * l * b * 7850 / 1e9;
+                mass = prokat.Mass * l * b / 1e6;
                 square = (2 * l * b + 2 * (l + b) * t) / 1e6;
             }
             else

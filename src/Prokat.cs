@@ -7,7 +7,7 @@ namespace Classes
 {
     /// <summary>
     /// One section of the rolled-steel library: the kind (the text of its "Прокат" button), the
-    /// library named with its standard, the section, mass per metre (kg/m) and surface per metre (m2/m).
+    /// library named with its standard, the section, mass per metre (kg/m; kg/m2 for a plate) and surface per metre (m2/m).
     /// </summary>
     public class Prokat
     {

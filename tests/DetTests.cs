@@ -38,7 +38,9 @@ namespace QUABEZOAssistent.Tests
                 Assert.Equal(new[] { "2", "Прокат листовой ГОСТ 19903-2015", "- 10", "1000x500", "39.25", "C245", "" }, ui.Row("dataGridViewDet", 1));
                 Assert.Equal(0.392, ui.Form.dets[0].Square, 3);
                 Assert.Equal(1.03, ui.Form.dets[1].Square, 3);
-                Assert.Equal("Количество деталей: 2", ui.C<ToolStripStatusLabel>("StatusCntDet").Text);
+                ui.AddDet("3", "__", "- 4 рифл", "1000", "1000");
+                Assert.Equal("33.8", ui.Row("dataGridViewDet", 2)[4]);
+                Assert.Equal("Количество деталей: 3", ui.C<ToolStripStatusLabel>("StatusCntDet").Text);
             }
         }
 
