@@ -124,9 +124,13 @@ namespace QUABEZOAssistent.Tests
                 ui.Answer = DialogResult.Cancel;
                 ui.Form.Close();
                 Assert.True(ui.Form.Visible);
-                string path = NewPath("closed.kmd");
+                string path = Ui.Temp;
                 ui.Form.RunFileDialog = d => { ((FileDialog)d).FileName = path; return DialogResult.OK; };
                 ui.Answer = DialogResult.Yes;
+                ui.Form.Close();
+                Assert.True(ui.Form.Visible);
+                Assert.StartsWith("Не удалось сохранить проект в «" + Ui.Temp + "»", ui.LastMessage);
+                path = NewPath("closed.kmd");
                 ui.Form.Close();
                 Assert.True(File.Exists(path));
                 Assert.False(ui.Form.Visible);

@@ -1295,9 +1295,10 @@ namespace QUABEZOAssistent
         // ---------------------------------------------------------------- Файл
 
         /// <summary>
-        /// Writes the project: passport, parts, marks with their parts and fasteners, sets, sheets.
+        /// Writes the project: passport, parts, marks with their parts and fasteners, sets, sheets;
+        /// false, with a message, when the file cannot be written.
         /// </summary>
-        internal void SaveProject(string path)
+        internal bool SaveProject(string path)
         {
             XElement root = new XElement("QUABEZOProject",
                 new XElement("Pasport", new XAttribute("ObName", pasport.ObName ?? ""), new XAttribute("OrgZakName", pasport.OrgZakName ?? ""),
@@ -1315,12 +1316,21 @@ namespace QUABEZOAssistent
                 sets.Select(s => new XElement("Set", new XAttribute("Name", s.Name),
                     s.Lines.Select(l => new XElement("Line", new XAttribute("Element", l.Element), new XAttribute("Thread", l.Thread), new XAttribute("Version", l.Version), new XAttribute("Count", l.Count))))),
                 pages.Select(p => new XElement("Page", new XAttribute("Name", p.Name), MarksOf(p).Select(m => new XElement("Mark", new XAttribute("Name", m.MName))))));
-            root.Save(path);
+            try
+            {
+                root.Save(path);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                Message("Не удалось сохранить проект в «" + path + "»: " + ex.Message);
+                return false;
+            }
             project.PrgPath = path;
             project.PrgName = Path.GetFileNameWithoutExtension(path);
             modified = false;
             AddRecent(path);
             RefreshAll();
+            return true;
         }
 
         /// <summary>
@@ -1395,8 +1405,7 @@ namespace QUABEZOAssistent
         private bool Save()
         {
             if (project.PrgPath == "") { return SaveAs(); }
-            SaveProject(project.PrgPath);
-            return true;
+            return SaveProject(project.PrgPath);
         }
 
         private bool SaveAs()
@@ -1404,8 +1413,7 @@ namespace QUABEZOAssistent
             saveFileDialogMain.Filter = ProjectFilter;
             saveFileDialogMain.FileName = project.PrgName + ".kmd";
             if (RunFileDialog(saveFileDialogMain) != DialogResult.OK) { return false; }
-            SaveProject(saveFileDialogMain.FileName);
-            return true;
+            return SaveProject(saveFileDialogMain.FileName);
         }
 
         private void AddRecent(string path)
