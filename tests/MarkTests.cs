@@ -6,7 +6,7 @@ namespace QUABEZOAssistent.Tests
 {
     public class MarkTests
     {
-        static Ui WithParts()
+        internal static Ui WithParts()
         {
             Ui ui = new Ui();
             ui.AddDet("1", "L", "L50x5", "2000");

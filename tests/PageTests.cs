@@ -12,9 +12,7 @@ namespace QUABEZOAssistent.Tests
     {
         static Ui WithMarks()
         {
-            Ui ui = new Ui();
-            ui.AddDet("1", "L", "L50x5", "2000");
-            ui.AddDet("2", "__", "- 10", "1000", "500");
+            Ui ui = MarkTests.WithParts();
             ui.AddMark("М1", "2", "1:2:1:0", "2:1:0:0");
             ui.AddMark("М2", "1", "1:1:0:0");
             ui.AddMark("К1", "3", "2:0:0:1");
