@@ -184,9 +184,16 @@ namespace QUABEZOAssistent.Tests
             Assert.True(done());
         }
 
+        /// <summary>
+        /// Disposes the window and runs the finalizers of what it left, while nothing else draws:
+        /// libgdiplus and fontconfig, under Mono, are not safe against a finalizer that frees a font
+        /// as the next test measures text, nor at the test host's exit.
+        /// </summary>
         public void Dispose()
         {
             Form.Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }
