@@ -91,7 +91,7 @@ namespace QUABEZOAssistent.Tests
             {
                 ui.AddDet("1");
                 ui.AddDet("2");
-                ui.Call("dataGridViewDet_CellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                ui.Mouse("dataGridViewDet", 0, 1, 2);
                 Assert.True(ui.C<ToolStripButton>("toolStripButtonEditDet").Checked);
                 Assert.Equal("2", ui.C<TextBox>("textBoxDetName").Text);
                 ui.Select("dataGridViewDet", 0);
@@ -191,7 +191,7 @@ namespace QUABEZOAssistent.Tests
                 ui.AddDet("10", l: "100");
                 ui.AddDet("2", l: "3000");
                 ui.AddDet("1а", l: "200");
-                ui.Call("dataGridViewDet_ColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                ui.Mouse("dataGridViewDet", 0, -1, 1);
                 Assert.Equal(new[] { "1а", "2", "10" }, ui.Column("dataGridViewDet"));
                 ui.Mouse("dataGridViewDet", 4, -1, 2);
                 Assert.Equal(new[] { "2", "1а", "10" }, ui.Column("dataGridViewDet"));

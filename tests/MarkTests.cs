@@ -118,7 +118,7 @@ namespace QUABEZOAssistent.Tests
             {
                 ui.AddMark("М1", "1", "1:1:0:0");
                 ui.AddMark("М2", "1", "2:1:0:0");
-                ui.Call("dataGridViewMarks_CellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                ui.Mouse("dataGridViewMarks", 0, 0, 2);
                 Assert.True(ui.C<ToolStripButton>("toolStripButtonEditMark").Checked);
                 Assert.Equal("М1", ui.C<TextBox>("textBoxMarkName").Text);
                 ui.Select("dataGridViewMarks", 1);
