@@ -1,5 +1,3 @@
-using System.Security.Cryptography;
-
 namespace Classes
 {
     /// <summary>
@@ -45,9 +43,8 @@ namespace Classes
         /// </summary>
         public NodeCOM()
         {
-            string str = "";
-            drawName = str;
-            mName = str;
+            drawName = "";
+            mName = "";
             mN = 0;
             m = 0;
             dCnt = 0;
@@ -59,8 +56,7 @@ namespace Classes
         {
             get
             {
-                string _mName = mName;
-                return _mName;
+                return mName;
             }
             set
             {
@@ -72,8 +68,7 @@ namespace Classes
         {
             get
             {
-                string _drawName = drawName;
-                return _drawName;
+                return drawName;
             }
             set
             {
@@ -85,8 +80,7 @@ namespace Classes
         {
             get
             {
-                int _mCnt = mCnt;
-                return _mCnt;
+                return mCnt;
             }
             set
             {
@@ -98,8 +92,7 @@ namespace Classes
         {
             get
             {
-                int _dCnt = dCnt;
-                return _dCnt;
+                return dCnt;
             }
             set
             {
@@ -111,8 +104,7 @@ namespace Classes
         {
             get
             {
-                int _dNumb = dNumb;
-                return _dNumb;
+                return dNumb;
             }
             set
             {
@@ -124,8 +116,7 @@ namespace Classes
         {
             get
             {
-                double _m = m;
-                return _m;
+                return m;
             }
             set
             {
@@ -137,8 +128,7 @@ namespace Classes
         {
             get
             {
-                double _mN = mN;
-                return _mN;
+                return mN;
             }
             set
             {

@@ -46,8 +46,8 @@ namespace Classes
 		/// </summary>
 		public NodeDetAll()
 		{
-			steel = (section = (detSize = (name = "")));
-			mAll = (mSingle = 0.0);
+			steel = section = detSize = name = "";
+			mAll = mSingle = 0.0;
 			detCnt = 0;
 		}
 
@@ -55,8 +55,7 @@ namespace Classes
 		{
 			get
 			{
-				string result = name;
-				return result;
+				return name;
 			}
 			set
 			{
@@ -68,8 +67,7 @@ namespace Classes
 		{
 			get
 			{
-				string result = section;
-				return result;
+				return section;
 			}
 			set
 			{
@@ -81,8 +79,7 @@ namespace Classes
 		{
 			get
 			{
-				string result = detSize;
-				return result;
+				return detSize;
 			}
 			set
 			{
@@ -94,8 +91,7 @@ namespace Classes
 		{
 			get
 			{
-				string result = steel;
-				return result;
+				return steel;
 			}
 			set
 			{
@@ -107,8 +103,7 @@ namespace Classes
 		{
 			get
 			{
-				string result = note;
-				return result;
+				return note;
 			}
 			set
 			{
@@ -120,8 +115,7 @@ namespace Classes
 		{
 			get
 			{
-				double result = mSingle;
-				return result;
+				return mSingle;
 			}
 			set
 			{
@@ -133,8 +127,7 @@ namespace Classes
 		{
 			get
 			{
-				double result = mAll;
-				return result;
+				return mAll;
 			}
 			set
 			{
@@ -146,8 +139,7 @@ namespace Classes
 		{
 			get
 			{
-				int result = detCnt;
-				return result;
+				return detCnt;
 			}
 			set
 			{
@@ -159,8 +151,7 @@ namespace Classes
 		{
 			get
 			{
-				int result = detCntT;
-				return result;
+				return detCntT;
 			}
 			set
 			{
@@ -172,8 +163,7 @@ namespace Classes
 		{
 			get
 			{
-				int result = detCntN;
-				return result;
+				return detCntN;
 			}
 			set
 			{
@@ -185,8 +175,7 @@ namespace Classes
 		{
 			get
 			{
-				int result = detCntM;
-				return result;
+				return detCntM;
 			}
 			set
 			{

@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-
 namespace Classes
 {
     /// <summary>
@@ -36,10 +33,9 @@ namespace Classes
         /// </summary>
         public NodeMExc()
         {
-            string str = "";
-            steel = str;
-            gost = str;
-            prof = str;
+            steel = "";
+            gost = "";
+            prof = "";
             m = 0;
         }
 
@@ -47,8 +43,7 @@ namespace Classes
         {
             get
             {
-                string _prof = prof;
-                return _prof;
+                return prof;
             }
             set
             {
@@ -60,8 +55,7 @@ namespace Classes
         {
             get
             {
-                string _steek = steel;
-                return _steek;
+                return steel;
             }
             set
             {
@@ -73,8 +67,7 @@ namespace Classes
         {
             get
             {
-                string _gost = gost;
-                return _gost;
+                return gost;
             }
             set
             {
@@ -86,8 +79,7 @@ namespace Classes
         {
             get
             {
-                double _m = m;
-                return _m;
+                return m;
             }
             set
             {

@@ -1,5 +1,3 @@
-using System.Security.Cryptography;
-
 namespace Classes
 {
     /// <summary>
@@ -42,8 +40,7 @@ namespace Classes
         {
             get
             {
-                string _mName = mName;
-                return _mName;
+                return mName;
             }
             set
             {
@@ -55,8 +52,7 @@ namespace Classes
         {
             get
             {
-                int _mCnt = mCnt;
-                return _mCnt;
+                return mCnt;
             }
             set
             {
@@ -68,8 +64,7 @@ namespace Classes
         {
             get
             {
-                double _m = m;
-                return _m;
+                return m;
             }
             set
             {
@@ -81,8 +76,7 @@ namespace Classes
         {
             get
             {
-                double _mN = mN;
-                return _mN;
+                return mN;
             }
             set
             {
