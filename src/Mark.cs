@@ -34,7 +34,7 @@ namespace Classes
         /// <summary>
         /// Mass without weld metal.
         /// </summary>
-        public double NominalMass { get { return Measure - MNapl; } }
+        public double NominalMass { get { return Mass - MNapl; } }
 
         /// <summary>
         /// Refreshes each part row from the base (section, size, steel, note, masses) and computes the
@@ -50,7 +50,7 @@ namespace Classes
                 if (d == null) { continue; }
                 int cnt = nd.CntT + nd.CntN + nd.CntMont;
                 nd.Prof = d.Section;
-                nd.Lenght = d.Size;
+                nd.Length = d.Size;
                 nd.Steel = d.Steel;
                 nd.Note = d.Note;
                 nd.MSing = d.Mass;
@@ -59,7 +59,7 @@ namespace Classes
                 s += d.Square * cnt;
             }
             MNapl = direct ? m * weldShare / 100 : 0;
-            Measure = m + MNapl;
+            Mass = m + MNapl;
             square = s;
         }
     }

@@ -7,7 +7,7 @@ namespace Classes
     {
         private string name;
         private string prof;
-        private string lenght;
+        private string length;
         private string steel;
         private string note;
         private int cntT;
@@ -23,11 +23,11 @@ namespace Classes
         /// Parameter order differs from field order: name comes near the end and _mL precedes _mH.
         /// Callers passing values positionally must follow this signature, not the property order.
         /// </summary>
-        public NodeDet(string _prof, string _lenght, string _steel, string _note, int _cntT, int _cntN, int _cntMont, double _mSing, double _mAll, string _name, double _mL, double _mH)
+        public NodeDet(string _prof, string _length, string _steel, string _note, int _cntT, int _cntN, int _cntMont, double _mSing, double _mAll, string _name, double _mL, double _mH)
         {
             name = _name;
             prof = _prof;
-            lenght = _lenght;
+            length = _length;
             steel = _steel;
             note = _note;
             cntT = _cntT;
@@ -52,7 +52,7 @@ namespace Classes
         {
             // Text fields start as empty strings rather than null, so display code can use them
             // directly.
-            name=prof=lenght=steel=note=mH=mL = "";
+            name=prof=length=steel=note=mH=mL = "";
             // cntMont is not assigned here and keeps the default int value of zero.
             cntN = cntT = 0;
             mAll = mSing = 0;
@@ -60,7 +60,7 @@ namespace Classes
 
         public string Name { get { return name; } set { name = value; } }
         public string Prof { get { return prof; } set { prof = value; } }
-        public string Lenght { get { return lenght; } set { lenght = value; } }
+        public string Length { get { return length; } set { length = value; } }
         public string Steel { get { return steel; } set { steel = value; } }
         public string Note { get { return note; } set { note = value; } }
         public int CntN { get { return cntN; } set { cntN = value; } }

@@ -18,7 +18,7 @@ namespace Classes
 		private string steel;
 		private string note;
 
-		public NodeDetAll(string _name, string _section, string _detSize, int _detCnt, int _detCntT, int _detCntN, int _detCntM, double _mSingle, double _mAll, string _steal, string _note)
+		public NodeDetAll(string _name, string _section, string _detSize, int _detCnt, int _detCntT, int _detCntN, int _detCntM, double _mSingle, double _mAll, string _steel, string _note)
 		{
 			// Only sections containing "рифл" are normalised, and only in this constructor: "- "
 			// is removed everywhere in the string, so "A- B" becomes "AB". The Section setter
@@ -30,7 +30,7 @@ namespace Classes
 			name = _name;
 			section = _section;
 			detSize = _detSize;
-			steel = _steal;
+			steel = _steel;
 			mSingle = _mSingle;
 			mAll = _mAll;
 			detCnt = _detCnt;

@@ -30,7 +30,7 @@ namespace Classes
         }
 
         public string MName { get { return mName; } set { mName = value; } }
-        public double Measure { get { return m; } set { m = value; } }
+        public double Mass { get { return m; } set { m = value; } }
         public double MNapl { get { return mNapl; } set { mNapl = value; } }
         /// <summary>
         /// The setter replaces the list wholesale, so assigning null makes later DetList calls

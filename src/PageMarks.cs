@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Classes
 {
     /// <summary>
-    /// Holds the marks of one page in insertion order; the index used by GetMarkAt and RmoveMark is
+    /// Holds the marks of one page in insertion order; the index used by GetMarkAt and RemoveMark is
     /// the position in that order and shifts down after a removal.
     /// </summary>
     class PageMarks
@@ -33,7 +33,7 @@ namespace Classes
         /// <summary>
         /// Throws ArgumentOutOfRangeException when i is negative or not below GetCntMarks().
         /// </summary>
-        public void RmoveMark(int i) {
+        public void RemoveMark(int i) {
             this.marksOnPage.RemoveAt(i);
         }
 

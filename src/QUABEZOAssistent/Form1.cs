@@ -250,7 +250,7 @@ namespace QUABEZOAssistent
         {
             StatusCntDet.Text = "Количество деталей: " + dets.Count;
             StatusMarkCnt.Text = "Количество марок: " + marks.Sum(m => m.Count);
-            StatusMass.Text = "Общая масса: " + DxfWriter.Cell(R(marks.Sum(m => m.Measure * m.Count)));
+            StatusMass.Text = "Общая масса: " + DxfWriter.Cell(R(marks.Sum(m => m.Mass * m.Count)));
             StatusS.Text = "Общая Sокр: " + DxfWriter.Cell(R(marks.Sum(m => m.Square * m.Count)));
         }
 
@@ -690,7 +690,7 @@ namespace QUABEZOAssistent
 
         private static object[] MarkCells(Mark m)
         {
-            return new object[] { m.MName, m.Category, R(m.Measure), m.Count, R(m.Measure * m.Count), m.FireDef, R(m.Square) };
+            return new object[] { m.MName, m.Category, R(m.Mass), m.Count, R(m.Mass * m.Count), m.FireDef, R(m.Square) };
         }
 
         private void FillMarkGrid()
@@ -1065,7 +1065,7 @@ namespace QUABEZOAssistent
 
         private static void RemoveFromPage(PageMarks page, Mark mark)
         {
-            for (int i = page.GetCntMarks() - 1; i >= 0; i--) { if (page.GetMarkAt(i) == mark) { page.RmoveMark(i); } }
+            for (int i = page.GetCntMarks() - 1; i >= 0; i--) { if (page.GetMarkAt(i) == mark) { page.RemoveMark(i); } }
         }
 
         /// <summary>
@@ -1163,14 +1163,14 @@ namespace QUABEZOAssistent
             foreach (Mark m in list)
             {
                 NodeDetMark ndm = m;
-                spec.Add(ndm.MName, "", "", "", "", "", "", "", R(ndm.Measure), "", "");
+                spec.Add(ndm.MName, "", "", "", "", "", "", "", R(ndm.Mass), "", "");
                 foreach (NodeDet nd in ndm.DetList)
                 {
-                    spec.Add("", nd.Name, nd.Prof, nd.Lenght, nd.CntT, nd.CntN, nd.CntMont, R(nd.MSing), R(nd.MAll), nd.Steel, nd.Note);
+                    spec.Add("", nd.Name, nd.Prof, nd.Length, nd.CntT, nd.CntN, nd.CntMont, R(nd.MSing), R(nd.MAll), nd.Steel, nd.Note);
                     NodeDetAll a = all.Find(x => x.Name == nd.Name);
                     if (a == null)
                     {
-                        a = new NodeDetAll(nd.Name, nd.Prof, nd.Lenght, 0, 0, 0, 0, nd.MSing, 0, nd.Steel, nd.Note);
+                        a = new NodeDetAll(nd.Name, nd.Prof, nd.Length, 0, 0, 0, 0, nd.MSing, 0, nd.Steel, nd.Note);
                         all.Add(a);
                     }
                     a.DetCntT += nd.CntT * m.Count;
@@ -1180,7 +1180,7 @@ namespace QUABEZOAssistent
                     a.MAll = a.MSingle * a.DetCnt;
                 }
                 if (ndm.MNapl > 0) { spec.Add("", "", "Наплавленный металл", "", "", "", "", "", R(ndm.MNapl), "", ""); }
-                NodeMarkProd prod = new NodeMarkProd(m.MName, m.Count, m.Measure, m.NominalMass);
+                NodeMarkProd prod = new NodeMarkProd(m.MName, m.Count, m.Mass, m.NominalMass);
                 markTable.Add(prod.MName, prod.MCnt, R(prod.Mass), R(prod.NominalMass));
                 foreach (MarkMetiz x in m.MetizList) { metiz.Add(m.MName, x.SetName, x.Count * m.Count, x.Mont ? "да" : ""); }
             }
@@ -1204,7 +1204,7 @@ namespace QUABEZOAssistent
             {
                 foreach (Mark m in MarksOf(page))
                 {
-                    NodeCOM c = new NodeCOM(m.MName, page.Name, m.Count, m.Measure, m.NominalMass, pages.IndexOf(page) + 1, pages.Count);
+                    NodeCOM c = new NodeCOM(m.MName, page.Name, m.Count, m.Mass, m.NominalMass, pages.IndexOf(page) + 1, pages.Count);
                     com.Add(c.MName, c.DrawName, c.MCnt, R(c.Mass), R(c.NominalMass), c.DNumb, c.DCnt);
                     foreach (NodeDet nd in m.DetList)
                     {
